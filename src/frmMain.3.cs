@@ -3,9 +3,6 @@ using System.Data.OleDb;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using EczaneTransfer.Class;
-using EczaneTransfer.EczaneVeriServisWS;
-using EczaneTransfer.WSOrderService;
-using EczaneTransfer.WSSalvageService;
 using System.IO.Compression;
 
 namespace EczaneTransfer

@@ -1626,5 +1626,137 @@ namespace EczaneTransfer
             this.PerformLayout();
 
         }
+            private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.GroupBox grp_Eczane;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.CheckBox cb_excelyukle;
+        private System.Windows.Forms.CheckBox cb_xml;
+        private System.Windows.Forms.Button btnDepodanCek;
+        private System.Windows.Forms.Label lbl_bitis;
+        private System.Windows.Forms.DateTimePicker date_bitis;
+        private System.Windows.Forms.Label lbl_baslangic;
+        private System.Windows.Forms.DateTimePicker date_baslangic;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.TextBox txt_belgesayisi;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox txt_kdvtoplam;
+        private System.Windows.Forms.TextBox txt_matrah;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.ComboBox cb_FisNumaralama;
+        private System.Windows.Forms.TextBox txt_depo;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txt_eczaneadi;
+        private System.Windows.Forms.Label lbl_eczaneadi;
+        private System.Windows.Forms.TextBox txt_yil;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txt_firmakodu;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TabControl tab_islem;
+        private System.Windows.Forms.TabPage page_belgeler;
+        private System.Windows.Forms.Splitter splitter1;
+        private System.Windows.Forms.Panel panel_ic_alt;
+        private System.Windows.Forms.TabControl tabControl_alt;
+        private System.Windows.Forms.TabPage page_stoklar;
+        private System.Windows.Forms.DataGridView grid_satirlar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_ilactipi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn11;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_eczakar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_indirim1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_indirim2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_indirim3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Tutar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn12;
+        private System.Windows.Forms.DataGridViewTextBoxColumn kdvtutar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn satirtoplam;
+        private System.Windows.Forms.TabPage page_muhasebe;
+        private System.Windows.Forms.DataGridView gridview_altmuh;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn13;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn14;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn15;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn16;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn17;
+        private System.Windows.Forms.ImageList ımageList16;
+        private System.Windows.Forms.Panel panel_ic_ust;
+        private System.Windows.Forms.DataGridView grid_belgeler;
+        private System.Windows.Forms.ContextMenuStrip menu_kdvfark;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem hesaplananFarkıKDVAktarToolStripMenuItem;
+        private System.Windows.Forms.TabPage tab_muhfis;
+        private System.Windows.Forms.DataGridView grid_muhfis;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_fisno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_fistarihi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_belgeno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_belgetarihi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_hesapkodu;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_hesapadi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_aciklama;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_borctutar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn muh_alactutar;
+        private System.Windows.Forms.ImageList ımageList1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton btn_eczanesec;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton btn_TransferEt;
+        private System.Windows.Forms.ToolStripButton btnSiteGit;
+        private System.Windows.Forms.ToolStripButton btn_MuhasebeFisi;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton btn_DBGuncelle;
+        private System.Windows.Forms.ToolStripButton btnRalvaroAktar;
+        private System.Windows.Forms.Panel panel_sol;
+        private System.Windows.Forms.Panel panel_orta;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.CheckBox cb_farklar;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txt_ara;
+        private System.Windows.Forms.Label lbl_ust;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Belgeno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BelgeTarihi;
+        private System.Windows.Forms.DataGridViewTextBoxColumn baslik_kdv1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn baslik_kdv2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bosluk01;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplammatrah20;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplamkdv20;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bosluk0;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplammatrah18;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplamkdv18;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bosluk_10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplammatrah10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplamkdv10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bosluk;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplammatrah08;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplamkdv08;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bosluk2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplammatrah01;
+        private System.Windows.Forms.DataGridViewTextBoxColumn toplamkdv01;
+        private System.Windows.Forms.DataGridViewTextBoxColumn baslik_kdv3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn baslik_kdv4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn baslik_geneltoplam;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_tutar;
+        private System.Windows.Forms.DataGridViewTextBoxColumn depo_fark;
     }
 }

@@ -14,7 +14,6 @@ using System.ServiceModel;
 using System.ServiceModel.Security;
 using System.Net.Mail;
 using EczaneTransfer.Formlar;
-using EczaneTransfer.Faturalar;
 
 namespace EczaneTransfer
 {
@@ -67,6 +66,12 @@ namespace EczaneTransfer
                         break;
 
                     case Depolar.TalleLin:
+                    case Depolar.DundarEczaDeposu:
+                    case Depolar.EminEczaDeposu:
+                    case Depolar.AnaKentEczaDeposu:
+                    case Depolar.PharmaTurcaEczaDeposu:
+                    case Depolar.VelicEczaDeposu_GaziAntep:
+                    case Depolar.CevelanEczaDeposu:
 
                         TalleLinTransfer.einvoiceserviceSoapClient einvoiceserviceSoap = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = einvoiceserviceSoap.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre,DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
@@ -75,25 +80,27 @@ namespace EczaneTransfer
 
                     case Depolar.AsyaEczaDeposu:
 
-                        AsyaEczaDeposuTransfer.einvoiceserviceSoapClient AsyaEczaWeb = new AsyaEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient AsyaEczaWeb = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = AsyaEczaWeb.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml3 = sonuc.InnerXml;
                         break;
 
                     case Depolar.HasekiEczaDeposu:
-                        HasekiEczaDeposuTransfer.einvoiceserviceSoapClient HasekiEczaWeb = new HasekiEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient HasekiEczaWeb = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = HasekiEczaWeb.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre,DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml4 = sonuc.InnerXml;
                         break;
 
                     case Depolar.SimgeEczaDeposu:
 
-                        var xmlD = new SimgeEczaDeposuTransfer.FaturaTransferSoapClient(Binding, EndPoint).GetFaturaXmlWithDate(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi
-                            , DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
+                        var xmlD = new XmlDocument();
+                        xmlD.LoadXml(new SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient(Binding, EndPoint).GetFaturaXmlWithDate(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi
+                            , DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi));
+                        sonuc = xmlD.DocumentElement;
                         break;
 
                     case Depolar.SerraEczanesi:
-                        SerraEczaDeposuTransfer.einvoiceserviceSoapClient SerraEczaservice = new SerraEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient SerraEczaservice = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = SerraEczaservice.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml5 = sonuc.InnerXml;
                         break;
@@ -105,14 +112,14 @@ namespace EczaneTransfer
                         break;
 
                     case Depolar.BirlikEczaDeposu:
-                        BirlikEczaDeposuTransfer.einvoiceserviceSoapClient Birlik_einvoiceservice = new BirlikEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient Birlik_einvoiceservice = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = Birlik_einvoiceservice.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre,DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml7 = sonuc.InnerXml;
                         break;
 
                     case Depolar.YusufPasaEczaDeposu:
 
-                        YusufpasaTransferServisi.einvoiceserviceSoapClient Yusufpasa_einvoiceservice = new YusufpasaTransferServisi.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient Yusufpasa_einvoiceservice = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = Yusufpasa_einvoiceservice.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre,DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml8 = sonuc.InnerXml;
                         break;
@@ -121,21 +128,33 @@ namespace EczaneTransfer
 
 
 
-                        GalenosFaturaTransfer.einvoiceserviceSoapClient Galenos_servis = new GalenosFaturaTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        TalleLinTransfer.einvoiceserviceSoapClient Galenos_servis = new TalleLinTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
                         sonuc = Galenos_servis.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml9 = sonuc.InnerXml;
                         break;
 
                     case Depolar.AllianceDeposu:
 
-                        AllianceDeposuTransferServisi.EInvoiceServiceSoapClient Allince_servis = new AllianceDeposuTransferServisi.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient Allince_servis = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
                         sonuc = Allince_servis.getInvoices(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
 
                         break;
 
                     case Depolar.AllianceITS:
-                        AllianceDeposuTransferServisi.EInvoiceServiceSoapClient Allince_servis_ITS = new AllianceDeposuTransferServisi.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient Allince_servis_ITS = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
                         sonuc = Allince_servis_ITS.getInvoicesITS(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
+                        break;
+
+                    case Depolar.RenrovoEczaDeposu_Batman:
+                        sonuc = new RenrovoEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint).getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
+                        break;
+
+                    case Depolar.SylatroEczaDeposu:
+                        sonuc = new SylatroDepoTransfer.einvoiceserviceSoapClient(Binding, EndPoint).getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
+                        break;
+
+                    case Depolar.TelraniaEczaDeposu:
+                        sonuc = new TelraniaFaturaTransfer.einvoiceserviceSoapClient(Binding, EndPoint).getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         break;
 
                     case Depolar.SancakEczaDeposu:
@@ -328,24 +347,24 @@ namespace EczaneTransfer
 
                     case Depolar.EskoItriyat:
                         EskoItriyatTransferServisi.serviceInvoiceSoapClient Eskoservice = new EskoItriyatTransferServisi.serviceInvoiceSoapClient(Binding, EndPoint);
-                        Eskoservice.getInvoiceList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
+                        sonuc = Eskoservice.getInvoiceList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
                         break;
 
                     case Depolar.Edak:
                         //--------------Edak-----------------
-                        EdakEczaDeposuTransferServisi.EFaturaWsClient EdakEzdeposuservice = new EdakEczaDeposuTransferServisi.EFaturaWsClient(Binding, EndPoint);
+                        GEKTransferServisi.EFaturaWsClient EdakEzdeposuservice = new GEKTransferServisi.EFaturaWsClient(Binding, EndPoint);
                         sonuc = EdakEzdeposuservice.getFaturaList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi).faturaListesi.ToString();
                         //--------------Edak-----------------
                         break;
 
                     case Depolar.AsEczaDeposu:
                         //AsEczaDeposu
-                        asEczaDeposuTransfer.FaturaTransferSoapClient AsEczaservice = new asEczaDeposuTransfer.FaturaTransferSoapClient(Binding, EndPoint);
+                        SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient AsEczaservice = new SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient(Binding, EndPoint);
                         sonuc = AsEczaservice.GetFaturaXmlWithDate(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.Genel_Bas_Tarih.ToString("yyyyMMdd"), DepoBilgileri.Genel_Bit_Tarih.ToString("yyyyMMdd"));
                         break;
 
                     case Depolar.AllianceDeposu:
-                        AllianceDeposuTransferServisi.EInvoiceServiceSoapClient AllinceService = new AllianceDeposuTransferServisi.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient AllinceService = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
                         var AllinceResult = AllinceService.getInvoicesList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
                         sonuc = AllinceResult.InnerXml;
                         break;
@@ -364,12 +383,12 @@ namespace EczaneTransfer
 
                     case Depolar.DengeEczaDeposu:
                         //-----DengeEczaDeposu-----
-                        EczaneTransfer.DengeDeposuTransfer.FaturaTransferSoapClient DengeEczaDeposuservice = new EczaneTransfer.DengeDeposuTransfer.FaturaTransferSoapClient(Binding, EndPoint);
+                        SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient DengeEczaDeposuservice = new SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient(Binding, EndPoint);
                         sonuc = DengeEczaDeposuservice.GetFaturaXmlWithDate(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.Genel_Bas_Tarih.ToString("yyyyMMdd"), DepoBilgileri.Genel_Bit_Tarih.ToString("yyyyMMdd"));
                         break;
 
                     case Depolar.NevzatEczaDeposu:
-                        NevzatTransferServis.FaturaTransferSoapClient NevzatEczaDeposuService = new NevzatTransferServis.FaturaTransferSoapClient(Binding, EndPoint);
+                        SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient NevzatEczaDeposuService = new SelcukEczaDeposuTransferServisi.FaturaTransferSoapClient(Binding, EndPoint);
                         sonuc = NevzatEczaDeposuService.GetFaturaXmlWithDate(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.Genel_Bas_Tarih.ToString("yyyyMMdd"), DepoBilgileri.Genel_Bit_Tarih.ToString("yyyyMMdd"));
                         break;
 

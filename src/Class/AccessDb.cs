@@ -75,7 +75,7 @@ namespace EczaneTransfer.Class
         /// </summary>
         /// <param name="Sorgu"></param>
         /// <returns></returns>
-        public DataTable accDataSourceDondur_DataReader(string Sorgu)
+        public DataTable accDataSourceDondur_DataReader(string Sorgu, params OleDbParameter[] Parametreler)
         {
             DataTable dt = new DataTable();
 
@@ -85,6 +85,7 @@ namespace EczaneTransfer.Class
                 {
                     OleDbCommand komut = AccessConnection.CreateCommand();
                     komut.CommandText = Sorgu;
+                    komut.Parameters.AddRange(Parametreler);
                     OleDbDataAdapter da = new OleDbDataAdapter(komut);
                     // Fill leaves an already open connection open, so unlike accDataSourceDondur
                     // this can be called repeatedly on one instance.
@@ -146,7 +147,7 @@ namespace EczaneTransfer.Class
         /// </summary>
         /// <param name="Sorgu"></param>
         /// <returns></returns>
-        public bool accKomutGonder(string Sorgu)
+        public bool accKomutGonder(string Sorgu, params OleDbParameter[] Parametreler)
         {
             try
             {
@@ -154,6 +155,7 @@ namespace EczaneTransfer.Class
                 {
                     OleDbCommand komut = AccessConnection.CreateCommand();
                     komut.CommandText = Sorgu;
+                    komut.Parameters.AddRange(Parametreler);
                     komut.ExecuteNonQuery();
 
                     // Each successful command holds the calling thread for 500 ms, so 100 commands

@@ -48,6 +48,9 @@ def faturalar(eczane, bas=None, bit=None, numaralar=None):
     secilen = []
     for dosya in sorted(glob.glob(os.path.join(VERI, "faturalar", eczane, "*.xml"))):
         fatura = ET.parse(dosya).getroot()
+        for e in fatura.iter():  # no whitespace between elements, as the services send it
+            e.tail = None if e.tail is not None and not e.tail.strip() else e.tail
+            e.text = None if len(e) and e.text is not None and not e.text.strip() else e.text
         t = tarih(fatura.findtext("tarih"))
         if numaralar is not None and fatura.findtext("faturano") not in numaralar:
             continue

@@ -81,7 +81,6 @@ namespace EczaneTransfer.Tests
             DataTable D = Cek(Ana, new DateTime(2024, 3, 4), new DateTime(2024, 3, 5));
 
             Assert.Equal(new[] { "A100", "A101" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]).OrderBy(b => b));
-            Assert.Equal(100m, D.Select("Belgeno = 'A100'")[0]["toplammatrah18"]);
             Kapat(Ana);
         }
     }

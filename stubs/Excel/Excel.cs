@@ -33,7 +33,8 @@ namespace Microsoft.Office.Interop.Excel
                     while (Okuyucu.Read())
                     {
                         object[] Satir = new object[Okuyucu.FieldCount];
-                        Okuyucu.GetValues(Satir);
+                        for (int Sutun = 0; Sutun < Satir.Length; Sutun++)
+                            Satir[Sutun] = Okuyucu.GetValue(Sutun);
                         Satirlar.Add(Satir);
                     }
                     Sayfalar.Add(Satirlar);

@@ -67,6 +67,17 @@ namespace EczaneTransfer.Tests
             Ana.Dispose();
         }
 
+        public static frmMain AcDepo(Depolar Depo, string Kod = "", string KullaniciAdi = "cinar1", string Sifre = "s1")
+        {
+            frmMain.ProgramParametreleri.FirmaKodu = "000468";
+            return Ac(EczaneEkle("Test " + Depo, Depo, Kod, KullaniciAdi, Sifre));
+        }
+
+        public static void KapatAna(frmMain Ana)
+        {
+            Kapat(Ana);
+        }
+
         [Theory]
         [InlineData(Depolar.TalleLin, "", "cinar1")]
         [InlineData(Depolar.AllianceDeposu, "A1", "ali")]
@@ -83,5 +94,14 @@ namespace EczaneTransfer.Tests
             Assert.Equal(new[] { "A100", "A101" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]).OrderBy(b => b));
             Kapat(Ana);
         }
+    }
+}
+
+namespace EczaneTransfer.Tests
+{
+    public static class ProgramTestleriErisim
+    {
+        public static frmMain Ac(EczaneTransfer.Class.Depolar Depo) { return ProgramTestleri.AcDepo(Depo); }
+        public static void Kapat(frmMain Ana) { ProgramTestleri.KapatAna(Ana); }
     }
 }

@@ -1,0 +1,123 @@
+extern alias MeldeRix;
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EczaneTransfer.Class;
+using EczaneTransfer.Formlar;
+using Xunit;
+using static EczaneTransfer.Tests.Yansima;
+
+namespace EczaneTransfer.Tests
+{
+    [Collection("Program")]
+    public class IsTestleri
+    {
+        static string Klasor(string Ad)
+        {
+            string Yol = Path.Combine(Path.GetTempPath(), "meldrix-" + Ad + "-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Yol);
+            return Yol;
+        }
+
+        /// <summary>Answers a Mono file dialog with the given path.</summary>
+        static void DosyaSecDiyalogu(Form Diyalog, string Yol)
+        {
+            Func<Control, System.Collections.Generic.IEnumerable<Control>> Hepsi = null;
+            Hepsi = c => c.Controls.Cast<Control>().SelectMany(a => new[] { a }.Concat(Hepsi(a)));
+            Hepsi(Diyalog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Yol;
+            Hepsi(Diyalog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+        }
+
+        [Theory]
+        [InlineData(new[] { "-S", "2024", "999001", "1" }, "999001", "2024")]
+        [InlineData(new[] { "-B", "C", "2025", "999002", "2" }, "999002", "2025")]
+        public void ProgramIkiParametreDuzeniyleAcilir(string[] Parametreler, string Firma, string Yil)
+        {
+            File.WriteAllText(Diger.LogDosyasi, "");
+            Diyalog.Baslat(f => { if (f is EczaneListesi) f.Close(); });
+            MethodInfo Main = typeof(frmMain).Assembly.GetType("EczaneTransfer.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            Main.Invoke(null, new object[] { Parametreler });
+
+            Assert.Equal(Firma, frmMain.ProgramParametreleri.FirmaKodu);
+            Assert.Equal(Yil, frmMain.ProgramParametreleri.Yil);
+            string Log = File.ReadAllText(Diger.LogDosyasi);
+            Assert.Contains("Tamam MainStart()", Log);
+            Assert.DoesNotContain("HATA", Log);
+            Assert.Contains(Diyalog.Mesajlar, m => m.StartsWith("Eczane seçimi yapmadınız"));
+        }
+
+        [Fact]
+        public void EczaneTanimlanirDuzeltilirSilinir()
+        {
+            frmMain.ProgramParametreleri.FirmaKodu = "777001";
+            string Ad = "Yeni Eczane";
+            Diyalog.Baslat(f =>
+            {
+                if (!(f is frmEczaneTanim)) return;
+                TextBox Kutu = (TextBox)f.Controls.Find("txt_EczaneBilgileri_Aciklama", true)[0];
+                Kutu.Text = Ad;
+                ((ComboBox)f.Controls.Find("cb_depo", true)[0]).SelectedValue = (long)Depolar.TalleLin;
+                Alan<Button>(f, "btn_kaydet").PerformClick();
+                if (f.Visible) f.Close();
+            });
+            using (EczaneListesi Liste = new EczaneListesi(FormAcilisYontemi.EczaneSec))
+            {
+                Liste.Show();
+                DataGridView Grid = Alan<DataGridView>(Liste, "grid_eczanelistesi");
+                Func<string[]> Adlar = () => Grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["EczaneBilgileri_Aciklama"].Value)).ToArray();
+
+                Alan<ToolStripButton>(Liste, "btn_yenieczane").PerformClick();
+                Assert.Equal(new[] { "Yeni Eczane" }, Adlar());
+
+                Ad = "Duzeltilen Eczane";
+                Alan<ToolStripButton>(Liste, "btnDuzenle").PerformClick();
+                Assert.Equal(new[] { "Duzeltilen Eczane" }, Adlar());
+
+                Ad = "";
+                Alan<ToolStripButton>(Liste, "btn_yenieczane").PerformClick();
+                Assert.Contains(Diyalog.Mesajlar, m => m.Contains("boş bırakılamaz"));
+                Assert.Single(Adlar());
+
+                Alan<ToolStripButton>(Liste, "btn_Eczaneler").PerformClick();
+                Assert.True(Adlar().Length > 1);
+                Alan<ToolStripButton>(Liste, "btn_Eczaneler").PerformClick();
+
+                Alan<ToolStripButton>(Liste, "btn_eczanesil").PerformClick();
+                Assert.Empty(Adlar());
+                Liste.Hide();
+            }
+        }
+
+        [Fact]
+        public void XmlVeExcelDosyasindanFaturalarYuklenir()
+        {
+            string Klas = Klasor("dosya");
+            string Xml = Path.Combine(Klas, "faturalar.xml");
+            File.WriteAllText(Xml, "<faturalar><fatura><faturano>X1</faturano><tarih>2024-03-04</tarih><ilaclar><ilac><isim>A</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>10</eczacifiyati><kdv>10</kdv></ilac>"
+                + "<ilac><isim>B</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>0</eczacifiyati><kdv>10</kdv></ilac></ilaclar></fatura>"
+                + "<fatura><faturatipi>IADE</faturatipi><faturano>X2</faturano><tarih>2024-03-04</tarih><ilaclar><ilac><isim>A</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>10</eczacifiyati><kdv>10</kdv></ilac>"
+                + "<ilac><isim>B</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>0</eczacifiyati><kdv>10</kdv></ilac></ilaclar></fatura></faturalar>");
+            string Xls = Path.Combine(Ortam.Kok, "tests", "Veri", "iskoop.xls");
+
+            frmMain Ana = ProgramTestleriErisim.Ac(Depolar.IsKoop);
+            Diyalog.FormIsleyici = f => { if (f.GetType().Name.Contains("Dialog")) DosyaSecDiyalogu(f, Diyalog.Mesajlar.Count >= 0 && Alan<CheckBox>(Ana, "cb_xml").Checked ? Xml : Xls); };
+
+            Alan<CheckBox>(Ana, "cb_xml").Checked = true;
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            DataTable D = Alan<DataTable>(Ana, "D");
+            Assert.Equal(new[] { "X1" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]));
+
+            Alan<CheckBox>(Ana, "cb_excelyukle").Checked = true;
+            Assert.False(Alan<CheckBox>(Ana, "cb_xml").Checked);
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            D = Alan<DataTable>(Ana, "D");
+            Assert.Equal(new[] { "K1", "K2" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]).OrderBy(b => b));
+            // Label 100, margin 25, discount 10: 67.50 with VAT, 62.50 net at 8%.
+            Assert.Equal(62.5m, decimal.Round((decimal)D.Select("Belgeno = 'K1'")[0]["toplammatrah08"], 4));
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+    }
+}

@@ -1,866 +1,365 @@
-namespace EczaneTransfer.DoganlarEczaDeposuTransfer {
+using System.Runtime.Serialization;
+using System.ServiceModel;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForEczanemRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForEczanem", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForEczanemRequestBody Body;
-        
-        public XMLForEczanemRequest() {
-        }
-        
-        public XMLForEczanemRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForEczanemRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForEczanemRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForEczanemRequestBody() {
-        }
+namespace EczaneTransfer.DoganlarEczaDeposuTransfer
+{
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForEczanemRequest
+    {
+        [MessageBodyMember(Name = "XMLForEczanem", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForEczanemRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForEczanemResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForEczanemResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForEczanemResponseBody Body;
-        
-        public XMLForEczanemResponse() {
-        }
-        
-        public XMLForEczanemResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForEczanemResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForEczanemResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForEczanemResult;
-        
-        public XMLForEczanemResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForEczanemRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForTebeosRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForTebeos", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTebeosRequestBody Body;
-        
-        public XMLForTebeosRequest() {
-        }
-        
-        public XMLForTebeosRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTebeosRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForTebeosRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForTebeosRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForEczanemResponse
+    {
+        [MessageBodyMember(Name = "XMLForEczanemResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForEczanemResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForTebeosResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForTebeosResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTebeosResponseBody Body;
-        
-        public XMLForTebeosResponse() {
-        }
-        
-        public XMLForTebeosResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTebeosResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForTebeosResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForTebeosResult;
-        
-        public XMLForTebeosResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForEczanemResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForEczanemResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForBaytRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForBayt", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBaytRequestBody Body;
-        
-        public XMLForBaytRequest() {
-        }
-        
-        public XMLForBaytRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBaytRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForBaytRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForBaytRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForTebeosRequest
+    {
+        [MessageBodyMember(Name = "XMLForTebeos", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForTebeosRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForBaytResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForBaytResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBaytResponseBody Body;
-        
-        public XMLForBaytResponse() {
-        }
-        
-        public XMLForBaytResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBaytResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForBaytResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForBaytResult;
-        
-        public XMLForBaytResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForTebeosRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForTriaRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForTria", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTriaRequestBody Body;
-        
-        public XMLForTriaRequest() {
-        }
-        
-        public XMLForTriaRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTriaRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForTriaRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForTriaRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForTebeosResponse
+    {
+        [MessageBodyMember(Name = "XMLForTebeosResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForTebeosResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForTriaResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForTriaResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTriaResponseBody Body;
-        
-        public XMLForTriaResponse() {
-        }
-        
-        public XMLForTriaResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForTriaResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForTriaResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForTriaResult;
-        
-        public XMLForTriaResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForTebeosResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForTebeosResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForFARMAKOMRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForFARMAKOM", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFARMAKOMRequestBody Body;
-        
-        public XMLForFARMAKOMRequest() {
-        }
-        
-        public XMLForFARMAKOMRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFARMAKOMRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForFARMAKOMRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForFARMAKOMRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForBaytRequest
+    {
+        [MessageBodyMember(Name = "XMLForBayt", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForBaytRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForFARMAKOMResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForFARMAKOMResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFARMAKOMResponseBody Body;
-        
-        public XMLForFARMAKOMResponse() {
-        }
-        
-        public XMLForFARMAKOMResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFARMAKOMResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForFARMAKOMResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForFARMAKOMResult;
-        
-        public XMLForFARMAKOMResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForBaytRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForIlonRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForIlon", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForIlonRequestBody Body;
-        
-        public XMLForIlonRequest() {
-        }
-        
-        public XMLForIlonRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForIlonRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForIlonRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForIlonRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForBaytResponse
+    {
+        [MessageBodyMember(Name = "XMLForBaytResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForBaytResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForIlonResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForIlonResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForIlonResponseBody Body;
-        
-        public XMLForIlonResponse() {
-        }
-        
-        public XMLForIlonResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForIlonResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForIlonResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForIlonResult;
-        
-        public XMLForIlonResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForBaytResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForBaytResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForPcPharmaRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForPcPharma", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForPcPharmaRequestBody Body;
-        
-        public XMLForPcPharmaRequest() {
-        }
-        
-        public XMLForPcPharmaRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForPcPharmaRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForPcPharmaRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForPcPharmaRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForTriaRequest
+    {
+        [MessageBodyMember(Name = "XMLForTria", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForTriaRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForPcPharmaResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForPcPharmaResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForPcPharmaResponseBody Body;
-        
-        public XMLForPcPharmaResponse() {
-        }
-        
-        public XMLForPcPharmaResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForPcPharmaResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForPcPharmaResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForPcPharmaResult;
-        
-        public XMLForPcPharmaResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForTriaRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForWebEczanemRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForWebEczanem", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForWebEczanemRequestBody Body;
-        
-        public XMLForWebEczanemRequest() {
-        }
-        
-        public XMLForWebEczanemRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForWebEczanemRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForWebEczanemRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForWebEczanemRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForTriaResponse
+    {
+        [MessageBodyMember(Name = "XMLForTriaResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForTriaResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForWebEczanemResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForWebEczanemResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForWebEczanemResponseBody Body;
-        
-        public XMLForWebEczanemResponse() {
-        }
-        
-        public XMLForWebEczanemResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForWebEczanemResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForWebEczanemResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForWebEczanemResult;
-        
-        public XMLForWebEczanemResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForTriaResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForTriaResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForBotanikRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForBotanik", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBotanikRequestBody Body;
-        
-        public XMLForBotanikRequest() {
-        }
-        
-        public XMLForBotanikRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBotanikRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForBotanikRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForBotanikRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForFARMAKOMRequest
+    {
+        [MessageBodyMember(Name = "XMLForFARMAKOM", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForFARMAKOMRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForBotanikResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForBotanikResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBotanikResponseBody Body;
-        
-        public XMLForBotanikResponse() {
-        }
-        
-        public XMLForBotanikResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForBotanikResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForBotanikResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForBotanikResult;
-        
-        public XMLForBotanikResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForFARMAKOMRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForHavanRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForHavan", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForHavanRequestBody Body;
-        
-        public XMLForHavanRequest() {
-        }
-        
-        public XMLForHavanRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForHavanRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForHavanRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForHavanRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForFARMAKOMResponse
+    {
+        [MessageBodyMember(Name = "XMLForFARMAKOMResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForFARMAKOMResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForHavanResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForHavanResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForHavanResponseBody Body;
-        
-        public XMLForHavanResponse() {
-        }
-        
-        public XMLForHavanResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForHavanResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForHavanResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForHavanResult;
-        
-        public XMLForHavanResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForFARMAKOMResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForFARMAKOMResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForFarmasyonRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForFarmasyon", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFarmasyonRequestBody Body;
-        
-        public XMLForFarmasyonRequest() {
-        }
-        
-        public XMLForFarmasyonRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFarmasyonRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForFarmasyonRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForFarmasyonRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForIlonRequest
+    {
+        [MessageBodyMember(Name = "XMLForIlon", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForIlonRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForFarmasyonResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForFarmasyonResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFarmasyonResponseBody Body;
-        
-        public XMLForFarmasyonResponse() {
-        }
-        
-        public XMLForFarmasyonResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForFarmasyonResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForFarmasyonResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForFarmasyonResult;
-        
-        public XMLForFarmasyonResponseBody() {
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForIlonRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForRXMedyaPharmaRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForRXMedyaPharma", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForRXMedyaPharmaRequestBody Body;
-        
-        public XMLForRXMedyaPharmaRequest() {
-        }
-        
-        public XMLForRXMedyaPharmaRequest(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForRXMedyaPharmaRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForRXMedyaPharmaRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string eczaneKodu;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string kullaniciAdi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string sifre;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string baslangicTarihi;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public string bitisTarihi;
-        
-        public XMLForRXMedyaPharmaRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForIlonResponse
+    {
+        [MessageBodyMember(Name = "XMLForIlonResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForIlonResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class XMLForRXMedyaPharmaResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="XMLForRXMedyaPharmaResponse", Namespace="http://erdenbilgisayar.com/", Order=0)]
-        public EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForRXMedyaPharmaResponseBody Body;
-        
-        public XMLForRXMedyaPharmaResponse() {
-        }
-        
-        public XMLForRXMedyaPharmaResponse(EczaneTransfer.DoganlarEczaDeposuTransfer.XMLForRXMedyaPharmaResponseBody Body) {
-            this.Body = Body;
-        }
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForIlonResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForIlonResult;
     }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://erdenbilgisayar.com/")]
-    public partial class XMLForRXMedyaPharmaResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string XMLForRXMedyaPharmaResult;
-        
-        public XMLForRXMedyaPharmaResponseBody() {
-        }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForPcPharmaRequest
+    {
+        [MessageBodyMember(Name = "XMLForPcPharma", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForPcPharmaRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForPcPharmaRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForPcPharmaResponse
+    {
+        [MessageBodyMember(Name = "XMLForPcPharmaResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForPcPharmaResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForPcPharmaResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForPcPharmaResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForWebEczanemRequest
+    {
+        [MessageBodyMember(Name = "XMLForWebEczanem", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForWebEczanemRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForWebEczanemRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForWebEczanemResponse
+    {
+        [MessageBodyMember(Name = "XMLForWebEczanemResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForWebEczanemResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForWebEczanemResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForWebEczanemResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForBotanikRequest
+    {
+        [MessageBodyMember(Name = "XMLForBotanik", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForBotanikRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForBotanikRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForBotanikResponse
+    {
+        [MessageBodyMember(Name = "XMLForBotanikResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForBotanikResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForBotanikResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForBotanikResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForHavanRequest
+    {
+        [MessageBodyMember(Name = "XMLForHavan", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForHavanRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForHavanRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForHavanResponse
+    {
+        [MessageBodyMember(Name = "XMLForHavanResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForHavanResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForHavanResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForHavanResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForFarmasyonRequest
+    {
+        [MessageBodyMember(Name = "XMLForFarmasyon", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForFarmasyonRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForFarmasyonRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForFarmasyonResponse
+    {
+        [MessageBodyMember(Name = "XMLForFarmasyonResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForFarmasyonResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForFarmasyonResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForFarmasyonResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForRXMedyaPharmaRequest
+    {
+        [MessageBodyMember(Name = "XMLForRXMedyaPharma", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForRXMedyaPharmaRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForRXMedyaPharmaRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string eczaneKodu;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string kullaniciAdi;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string sifre;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string baslangicTarihi;
+        [DataMember(EmitDefaultValue = false, Order = 4)] public string bitisTarihi;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class XMLForRXMedyaPharmaResponse
+    {
+        [MessageBodyMember(Name = "XMLForRXMedyaPharmaResponse", Namespace = "http://erdenbilgisayar.com/", Order = 0)]
+        public XMLForRXMedyaPharmaResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://erdenbilgisayar.com/")]
+    public partial class XMLForRXMedyaPharmaResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string XMLForRXMedyaPharmaResult;
     }
 }

@@ -1,407 +1,176 @@
-namespace EczaneTransfer.SancakEczaDeposuTransfer {
+using System.Runtime.Serialization;
+using System.ServiceModel;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoices", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesRequestBody Body;
-        
-        public getInvoicesRequest() {
-        }
-        
-        public getInvoicesRequest(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string requestStartDate;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string requestEndDate;
-        
-        public getInvoicesRequestBody() {
-        }
+namespace EczaneTransfer.SancakEczaDeposuTransfer
+{
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesRequest
+    {
+        [MessageBodyMember(Name = "getInvoices", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoicesResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesResponseBody Body;
-        
-        public getInvoicesResponse() {
-        }
-        
-        public getInvoicesResponse(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getInvoicesResult;
-        
-        public getInvoicesResponseBody() {
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string requestStartDate;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string requestEndDate;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesITSRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoicesITS", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesITSRequestBody Body;
-        
-        public getInvoicesITSRequest() {
-        }
-        
-        public getInvoicesITSRequest(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesITSRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesITSRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string requestStartDate;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string requestEndDate;
-        
-        public getInvoicesITSRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesResponse
+    {
+        [MessageBodyMember(Name = "getInvoicesResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesITSResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoicesITSResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesITSResponseBody Body;
-        
-        public getInvoicesITSResponse() {
-        }
-        
-        public getInvoicesITSResponse(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesITSResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesITSResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getInvoicesITSResult;
-        
-        public getInvoicesITSResponseBody() {
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getInvoicesResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesListRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoicesList", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesListRequestBody Body;
-        
-        public getInvoicesListRequest() {
-        }
-        
-        public getInvoicesListRequest(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesListRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesListRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string requestStartDate;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public string requestEndDate;
-        
-        public getInvoicesListRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesITSRequest
+    {
+        [MessageBodyMember(Name = "getInvoicesITS", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesITSRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoicesListResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoicesListResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesListResponseBody Body;
-        
-        public getInvoicesListResponse() {
-        }
-        
-        public getInvoicesListResponse(EczaneTransfer.SancakEczaDeposuTransfer.getInvoicesListResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoicesListResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getInvoicesListResult;
-        
-        public getInvoicesListResponseBody() {
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesITSRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string requestStartDate;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string requestEndDate;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoiceByIDRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoiceByID", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceByIDRequestBody Body;
-        
-        public getInvoiceByIDRequest() {
-        }
-        
-        public getInvoiceByIDRequest(EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceByIDRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoiceByIDRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string InvoiceID;
-        
-        public getInvoiceByIDRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesITSResponse
+    {
+        [MessageBodyMember(Name = "getInvoicesITSResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesITSResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoiceByIDResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoiceByIDResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceByIDResponseBody Body;
-        
-        public getInvoiceByIDResponse() {
-        }
-        
-        public getInvoiceByIDResponse(EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceByIDResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoiceByIDResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getInvoiceByIDResult;
-        
-        public getInvoiceByIDResponseBody() {
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesITSResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getInvoicesITSResult;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoiceITSByIDRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoiceITSByID", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceITSByIDRequestBody Body;
-        
-        public getInvoiceITSByIDRequest() {
-        }
-        
-        public getInvoiceITSByIDRequest(EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceITSByIDRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoiceITSByIDRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string InvoiceID;
-        
-        public getInvoiceITSByIDRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesListRequest
+    {
+        [MessageBodyMember(Name = "getInvoicesList", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesListRequestBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getInvoiceITSByIDResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getInvoiceITSByIDResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceITSByIDResponseBody Body;
-        
-        public getInvoiceITSByIDResponse() {
-        }
-        
-        public getInvoiceITSByIDResponse(EczaneTransfer.SancakEczaDeposuTransfer.getInvoiceITSByIDResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getInvoiceITSByIDResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getInvoiceITSByIDResult;
-        
-        public getInvoiceITSByIDResponseBody() {
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesListRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string requestStartDate;
+        [DataMember(EmitDefaultValue = false, Order = 3)] public string requestEndDate;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getLinkRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getLink", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getLinkRequestBody Body;
-        
-        public getLinkRequest() {
-        }
-        
-        public getLinkRequest(EczaneTransfer.SancakEczaDeposuTransfer.getLinkRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getLinkRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string UserName;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string Password;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string EncriptWord;
-        
-        public getLinkRequestBody() {
-        }
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoicesListResponse
+    {
+        [MessageBodyMember(Name = "getInvoicesListResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoicesListResponseBody Body;
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public partial class getLinkResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getLinkResponse", Namespace="http://tempuri.org/", Order=0)]
-        public EczaneTransfer.SancakEczaDeposuTransfer.getLinkResponseBody Body;
-        
-        public getLinkResponse() {
-        }
-        
-        public getLinkResponse(EczaneTransfer.SancakEczaDeposuTransfer.getLinkResponseBody Body) {
-            this.Body = Body;
-        }
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoicesListResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getInvoicesListResult;
     }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public partial class getLinkResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public System.Xml.XmlElement getLinkResult;
-        
-        public getLinkResponseBody() {
-        }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoiceByIDRequest
+    {
+        [MessageBodyMember(Name = "getInvoiceByID", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoiceByIDRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoiceByIDRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string InvoiceID;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoiceByIDResponse
+    {
+        [MessageBodyMember(Name = "getInvoiceByIDResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoiceByIDResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoiceByIDResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getInvoiceByIDResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoiceITSByIDRequest
+    {
+        [MessageBodyMember(Name = "getInvoiceITSByID", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoiceITSByIDRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoiceITSByIDRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string InvoiceID;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getInvoiceITSByIDResponse
+    {
+        [MessageBodyMember(Name = "getInvoiceITSByIDResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getInvoiceITSByIDResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getInvoiceITSByIDResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getInvoiceITSByIDResult;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getLinkRequest
+    {
+        [MessageBodyMember(Name = "getLink", Namespace = "http://tempuri.org/", Order = 0)]
+        public getLinkRequestBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getLinkRequestBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public string UserName;
+        [DataMember(EmitDefaultValue = false, Order = 1)] public string Password;
+        [DataMember(EmitDefaultValue = false, Order = 2)] public string EncriptWord;
+    }
+
+    [MessageContract(IsWrapped = false)]
+    public partial class getLinkResponse
+    {
+        [MessageBodyMember(Name = "getLinkResponse", Namespace = "http://tempuri.org/", Order = 0)]
+        public getLinkResponseBody Body;
+    }
+
+    [DataContract(Namespace = "http://tempuri.org/")]
+    public partial class getLinkResponseBody
+    {
+        [DataMember(EmitDefaultValue = false, Order = 0)] public System.Xml.XmlElement getLinkResult;
     }
 }

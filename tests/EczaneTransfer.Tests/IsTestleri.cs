@@ -121,3 +121,99 @@ namespace EczaneTransfer.Tests
         }
     }
 }
+
+namespace EczaneTransfer.Tests
+{
+    [Collection("Program")]
+    public class FisTestleri
+    {
+        [Fact]
+        public void FarkAktarilirFislerNumaralanirVeAktarilir()
+        {
+            frmMain Ana = ProgramTestleriErisim.Ac(Depolar.TalleLin);
+            Alan<DateTimePicker>(Ana, "date_baslangic").Value = new DateTime(2024, 3, 4);
+            Alan<DateTimePicker>(Ana, "date_bitis").Value = new DateTime(2024, 3, 9);
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            DataTable D = Alan<DataTable>(Ana, "D");
+            Assert.Equal(3, D.Rows.Count);
+
+            Alan<CheckBox>(Ana, "cb_farklar").Checked = true;
+            Assert.Equal(new[] { "A100" }, D.DefaultView.Cast<DataRowView>().Select(r => (string)r["Belgeno"]));
+            Assert.Equal(1m, D.DefaultView[0]["depo_fark"]);
+            Alan<DataGridView>(Ana, "grid_belgeler").CurrentCell = Alan<DataGridView>(Ana, "grid_belgeler").Rows[0].Cells[1];
+            Alan<ToolStripMenuItem>(Ana, "hesaplananFarkıKDVAktarToolStripMenuItem").PerformClick();
+            Assert.Equal(0, D.DefaultView.Count);
+            Alan<CheckBox>(Ana, "cb_farklar").Checked = false;
+
+            TabControl Tab = Alan<TabControl>(Ana, "tab_islem");
+            Tab.SelectedTab = Alan<TabPage>(Ana, "tab_muhfis");
+            DataTable Fis = Alan<DataTable>(Ana, "dtMuhasebeFisleri");
+            DataRow[] A100 = Fis.Select("belgeno = 'A100'");
+            Assert.Equal(new[] { 100m, 19m, 0m }, A100.Select(r => (decimal)r["borctutar"]));
+            Assert.Equal(119m, A100[2]["alactutar"]);
+            Assert.Equal("191 18", A100[1]["hesapkodu"]);
+
+            ComboBox Numaralama = Alan<ComboBox>(Ana, "cb_FisNumaralama");
+            Func<FisNumaraYontemi, int[]> Numaralar = y =>
+            {
+                Numaralama.SelectedItem = y;
+                Tab.SelectedIndex = 0;
+                Tab.SelectedTab = Alan<TabPage>(Ana, "tab_muhfis");
+                return Alan<DataTable>(Ana, "dtMuhasebeFisleri").Rows.Cast<DataRow>().Select(r => (int)r["fisno"]).Distinct().ToArray();
+            };
+            Assert.Equal(new[] { 1, 2, 3 }, Numaralar(FisNumaraYontemi.Belge));
+            Assert.Equal(new[] { 1 }, Numaralar(FisNumaraYontemi.OnGunluk));
+
+            Alan<ToolStripButton>(Ana, "btnRalvaroAktar").PerformClick();
+            DataSet Aktarilan = new DataSet();
+            Aktarilan.ReadXml(frmMain.ProgramParametreleri.KayitDosyasiYolu);
+            Assert.Equal(Alan<DataTable>(Ana, "dtMuhasebeFisleri").Rows.Count, Aktarilan.Tables[0].Rows.Count);
+            Assert.True(frmMain.ProgramParametreleri.Aktar);
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+
+        [Fact]
+        public void GuncellemeIndirilir()
+        {
+            frmMain Ana = ProgramTestleriErisim.Ac(Depolar.TalleLin);
+            string Eski = frmMain.ProgramParametreleri.ExeYolu;
+            string Klas = Path.Combine(Path.GetTempPath(), "meldrix-guncel-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Klas);
+            frmMain.ProgramParametreleri.ExeYolu = Klas;
+            Alan<ToolStripButton>(Ana, "btn_DBGuncelle").PerformClick();
+            frmMain.ProgramParametreleri.ExeYolu = Eski;
+
+            Assert.Contains("Yeni surum 190\n", Diyalog.Mesajlar);
+            Assert.Equal("GENEL\n", File.ReadAllText(Path.Combine(Klas, "Eczane_Genel.Mdb")));
+            Assert.Equal("FIRMA\n", File.ReadAllText(Path.Combine(Klas, "Eczane_Firma.Mdb")));
+            Assert.True(File.Exists(Path.Combine(Klas, "MeldeRix.exe")));
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+
+        [Fact]
+        public void YanlisSifreHataMesajiylaBiter()
+        {
+            frmMain Ana = ProgramTestleri.AcDepo(Depolar.SelcukEczaDeposu, "S1", "sel", "yanlis");
+            Alan<DateTimePicker>(Ana, "date_baslangic").Value = new DateTime(2024, 3, 4);
+            Alan<DateTimePicker>(Ana, "date_bitis").Value = new DateTime(2024, 3, 4);
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+
+            Assert.Contains(Diyalog.Mesajlar, m => m.Contains("kere Denenmesine rağmen"));
+            Assert.Equal(11, Alan<int>(Ana, "HataSayac"));
+            Assert.Contains(Diyalog.Mesajlar, m => m.Contains("fatura bulunamadı"));
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+
+        [Fact]
+        public void OnGunlukNumaralamaAyinSonunaGore()
+        {
+            frmMain Ana = ProgramTestleriErisim.Ac(Depolar.TalleLin);
+            Func<DateTime, DateTime> FisTarihi = t => (DateTime)Cagir(Cagir(Ana, "FisNumarasiUret", FisNumaraYontemi.OnGunluk, t), "get_FisTarihi");
+            Assert.Equal(new DateTime(2024, 2, 29), FisTarihi(new DateTime(2024, 2, 25)));
+            Assert.Equal(new DateTime(2024, 3, 31), FisTarihi(new DateTime(2024, 3, 31)));
+            Assert.Equal(new DateTime(2024, 3, 20), FisTarihi(new DateTime(2024, 3, 11)));
+            Assert.Equal(new DateTime(2024, 3, 10), FisTarihi(new DateTime(2024, 3, 1)));
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+    }
+}

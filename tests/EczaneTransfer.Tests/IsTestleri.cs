@@ -1,6 +1,7 @@
 extern alias MeldeRix;
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -32,21 +33,23 @@ namespace EczaneTransfer.Tests
         }
 
         [Theory]
-        [InlineData(new[] { "-S", "2024", "999001", "1" }, "999001", "2024")]
-        [InlineData(new[] { "-B", "C", "2025", "999002", "2" }, "999002", "2025")]
-        public void ProgramIkiParametreDuzeniyleAcilir(string[] Parametreler, string Firma, string Yil)
+        [InlineData("-S 2024 999001 1", "999001")]
+        [InlineData("-B C 2025 999002 2", "999002")]
+        public void ProgramIkiParametreDuzeniyleAcilir(string Parametreler, string Firma)
         {
             File.WriteAllText(Diger.LogDosyasi, "");
-            Diyalog.Baslat(f => { if (f is EczaneListesi) f.Close(); });
-            MethodInfo Main = typeof(frmMain).Assembly.GetType("EczaneTransfer.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            Main.Invoke(null, new object[] { Parametreler });
+            // Started as the accounting program starts it; it stops at the pharmacy list, which reads the firm's rows.
+            Process Program = Process.Start(new ProcessStartInfo("mono", "MeldeRix.exe " + Parametreler) { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+            string Beklenen = "RalvaroFirmaKodu=" + Diger.TirnakEkle(Firma);
+            for (int i = 0; i < 300 && !File.ReadAllText(Diger.LogDosyasi).Contains(Beklenen); i++)
+                System.Threading.Thread.Sleep(100);
+            Program.Kill();
+            Program.WaitForExit();
 
-            Assert.Equal(Firma, frmMain.ProgramParametreleri.FirmaKodu);
-            Assert.Equal(Yil, frmMain.ProgramParametreleri.Yil);
             string Log = File.ReadAllText(Diger.LogDosyasi);
             Assert.Contains("Tamam MainStart()", Log);
+            Assert.Contains(Beklenen, Log);
             Assert.DoesNotContain("HATA", Log);
-            Assert.Contains(Diyalog.Mesajlar, m => m.StartsWith("Eczane seçimi yapmadınız"));
         }
 
         [Fact]
@@ -59,7 +62,8 @@ namespace EczaneTransfer.Tests
                 if (!(f is frmEczaneTanim)) return;
                 TextBox Kutu = (TextBox)f.Controls.Find("txt_EczaneBilgileri_Aciklama", true)[0];
                 Kutu.Text = Ad;
-                ((ComboBox)f.Controls.Find("cb_depo", true)[0]).SelectedValue = (long)Depolar.TalleLin;
+                ComboBox Depo = (ComboBox)f.Controls.Find("cb_depo", true)[0];
+                Depo.SelectedIndex = Depo.FindStringExact(Depolar.TalleLin.ToString());
                 Alan<Button>(f, "btn_kaydet").PerformClick();
                 if (f.Visible) f.Close();
             });

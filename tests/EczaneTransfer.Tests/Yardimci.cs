@@ -55,6 +55,7 @@ namespace EczaneTransfer.Tests
         public static DialogResult Cevap = DialogResult.Yes;
         public static Action<Form> FormIsleyici;
         static System.Windows.Forms.Timer Zamanlayici;
+        static HashSet<Form> Islenenler = new HashSet<Form>();
 
         public static void Baslat(Action<Form> formIsleyici = null)
         {
@@ -73,8 +74,9 @@ namespace EczaneTransfer.Tests
                         Mesajlar.Add(Convert.ToString(Acik.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Acik)));
                         Acik.DialogResult = Cevap;
                     }
-                    else if (Acik.Modal && Acik.Visible && FormIsleyici != null)
-                        FormIsleyici(Acik);
+                    else if (Acik.Modal && Acik.Visible && FormIsleyici != null && Islenenler.Add(Acik))
+                        // Run outside the tick, so that a message box the form opens is answered by a later tick.
+                        Acik.BeginInvoke((Action)(() => FormIsleyici(Acik)));
                 }
             };
             Zamanlayici.Start();

@@ -50,11 +50,9 @@ namespace System.Data.OleDb
     public class OleDbCommand
     {
         internal readonly SqliteCommand Komut;
-        readonly OleDbConnection Baglanti;
 
         internal OleDbCommand(OleDbConnection baglanti)
         {
-            Baglanti = baglanti;
             Komut = baglanti.Baglanti.CreateCommand();
             Parameters = new OleDbParameterCollection(Komut);
         }

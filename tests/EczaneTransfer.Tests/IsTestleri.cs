@@ -146,7 +146,7 @@ namespace EczaneTransfer.Tests
             Assert.Equal(1m, D.DefaultView[0]["depo_fark"]);
             Alan<DataGridView>(Ana, "grid_belgeler").CurrentCell = Alan<DataGridView>(Ana, "grid_belgeler").Rows[0].Cells[1];
             Alan<ToolStripMenuItem>(Ana, "hesaplananFarkıKDVAktarToolStripMenuItem").PerformClick();
-            Assert.Equal(0, D.DefaultView.Count);
+            Assert.Empty(D.DefaultView);
             Alan<CheckBox>(Ana, "cb_farklar").Checked = false;
 
             TabControl Tab = Alan<TabControl>(Ana, "tab_islem");

@@ -93,6 +93,30 @@ namespace EczaneTransfer.Tests
             }
         }
 
+        [Fact]
+        public void AramaSuzerFarkMatrahaAktarilir()
+        {
+            frmMain Ana = ProgramTestleriErisim.Ac(Depolar.TalleLin);
+            frmMain.DepoBilgileri.DepoObjeTipi = XMLObjeTipi.String;
+            string Satirlar = "<ilaclar>" + Ilac("A", 10, 10).Replace("<miktar>1</miktar>", "<miktar>2</miktar>") + Ilac("B", 10, 8) + "</ilaclar>";
+            Cagir(Ana, "XMLParseEt", "<faturalar>" + Fatura("F1", "2024-03-04", "<vadeseldagilim><vadeseltarih>2024-04-01</vadeseltarih><vadeseltoplam>34</vadeseltoplam></vadeseldagilim>" + Satirlar) + Fatura("F2", "2024-03-04", Satirlar) + "</faturalar>", Depolar.TalleLin, null);
+            DataTable D = Alan<DataTable>(Ana, "D");
+            Alan<System.Windows.Forms.TextBox>(Ana, "txt_ara").Text = "F2";
+            Assert.Equal(new[] { "F2" }, D.DefaultView.Cast<DataRowView>().Select(r => (string)r["Belgeno"]));
+            Alan<System.Windows.Forms.TextBox>(Ana, "txt_ara").Text = "F1";
+
+            // 34 from the depot against 32.80 computed: the 1.20 goes to the 10% line, spread over its two units.
+            System.Windows.Forms.DataGridView Grid = Alan<System.Windows.Forms.DataGridView>(Ana, "grid_belgeler");
+            Grid.CurrentCell = Grid.Rows[0].Cells[1];
+            Alan<System.Windows.Forms.ToolStripMenuItem>(Ana, "toolStripMenuItem1").PerformClick();
+            Assert.Equal(0m, D.Rows[0]["depo_fark"]);
+            Assert.True((bool)Cagir(Ana, "Muhasebelestir"));
+            DataRow[] Fis = Alan<DataTable>(Ana, "dtMuhasebeFisleri").Select("belgeno = 'F1'");
+            Assert.Equal(new[] { 21.2m, 2m, 10m, 0.8m, 0m }, Fis.Select(r => decimal.Round((decimal)r["borctutar"], 4)));
+            Assert.Equal(34m, Fis.Last()["alactutar"]);
+            ProgramTestleriErisim.Kapat(Ana);
+        }
+
         [Theory]
         [InlineData(FisNumaraYontemi.Gunluk, new[] { 1, 1, 2, 3, 4 }, new[] { 5, 5, 6, 15, 31 })]
         [InlineData(FisNumaraYontemi.OnGunluk, new[] { 1, 1, 1, 2, 3 }, new[] { 10, 10, 10, 20, 31 })]

@@ -34,6 +34,9 @@ namespace EczaneTransfer.Tests
                 catch (SocketException) { Thread.Sleep(100); }
             }
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port);
+            // Mono's web stack finishes synchronous calls through awaits that post to the current
+            // context; the test thread runs no message loop while a call waits, so none is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public void Dispose()

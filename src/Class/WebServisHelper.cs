@@ -10,12 +10,10 @@ namespace EczaneTransfer.Class
     /// </summary>
     public class WebServisHelper
     {
-        Depolar Depo;
         string Adres;
 
         public WebServisHelper(Depolar depo, string adres)
         {
-            Depo = depo;
             Adres = adres;
         }
 

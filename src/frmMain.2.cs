@@ -189,9 +189,10 @@ namespace EczaneTransfer
                             }
                             #endregion
 
-                            // Any header child with more than one child node is scanned for ilac
-                            // elements. The line container is recognised by shape, not by name.
-                            if (baslikNode.ChildNodes.Count > 1)
+                            // Any header child whose first child is an element is scanned for ilac
+                            // elements; a leaf field's only child is its text. The line container
+                            // is recognised by shape, not by name.
+                            if (baslikNode.FirstChild is XmlElement)
                             {
                                 #region Satir Parse
 

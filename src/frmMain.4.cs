@@ -124,16 +124,30 @@ namespace EczaneTransfer
                 string Dosya = DosyaSec("XML Dosyası|*.xml", "");
                 if (Dosya != null)
                 {
-                    XmlDocument xdoc = new XmlDocument();
-                    xdoc.Load(Dosya);
-                    XMLParseEt(xdoc.OuterXml, DepoBilgileri.Depo, xdoc.DocumentElement);
+                    try
+                    {
+                        XmlDocument xdoc = new XmlDocument();
+                        xdoc.Load(Dosya);
+                        XMLParseEt(xdoc.OuterXml, DepoBilgileri.Depo, xdoc.DocumentElement);
+                    }
+                    catch (Exception ex)
+                    {
+                        Diger.Logla("HATA: btnDepodanCek_Click() -> " + ex.Message, true);
+                    }
                 }
             }
             else if (cb_excelyukle.Checked)
             {
                 string Dosya = DosyaSec("Excel Dosyası|*.xls;*.xlsx", Path.Combine(ProgramParametreleri.ExeYolu, "_22.xls"));
-                if (Dosya != null)
-                    ExceldenFaturalariOku(Dosya);
+                try
+                {
+                    if (Dosya != null)
+                        ExceldenFaturalariOku(Dosya);
+                }
+                catch (Exception ex)
+                {
+                    Diger.Logla("HATA: ExceldenFaturalariOku() -> " + ex.Message, true);
+                }
             }
             else
             {
@@ -184,7 +198,8 @@ namespace EczaneTransfer
 
         /// <summary>
         /// Deponun Excel dosyasının ilk sayfasını okur. Başlık satırı alanları XML'deki adlarıyla verir;
-        /// her satır bir ilaçtır ve aynı faturano'lu satırlar bir faturada toplanır.
+        /// her satır bir ilaçtır ve aynı faturano'lu satırlar bir faturada toplanır. faturano, tarih,
+        /// faturatipi, geneltoplam ve vadeseltoplam faturanın alanlarıdır.
         /// </summary>
         private void ExceldenFaturalariOku(string Dosya)
         {
@@ -222,10 +237,15 @@ namespace EczaneTransfer
 
                     XmlElement Eleman = xdoc.CreateElement(Alan);
                     Eleman.InnerText = Deger;
-                    if (Alan == "faturano" || Alan == "tarih")
+                    if (Alan.In("faturano", "tarih", "faturatipi", "geneltoplam", "vadeseltoplam"))
                     {
-                        if (Fatura[Alan] == null)
-                            Fatura.InsertBefore(Eleman, Ilaclar);
+                        // Faturanın alanları satırlardan önce bir kez yazılır; vadeseltoplam XMLParseEt'in
+                        // okuduğu gibi bir vadeseldagilim içinde durur.
+                        XmlElement Baslik = Alan == "vadeseltoplam" ? xdoc.CreateElement("vadeseldagilim") : Eleman;
+                        if (Baslik != Eleman)
+                            Baslik.AppendChild(Eleman);
+                        if (Fatura[Baslik.Name] == null)
+                            Fatura.InsertBefore(Baslik, Ilaclar);
                     }
                     else
                         Ilac.AppendChild(Eleman);
@@ -341,8 +361,8 @@ namespace EczaneTransfer
         }
 
         /// <summary>
-        /// Seçili belgenin farkını en yüksek KDV oranlı satırının matrahına veya KDV'sine aktarır; böylece
-        /// belgenin farkı sıfırlanır ve muhasebe fişi deponun tutarını tutar.
+        /// Seçili belgenin farkını matrahı sıfırdan büyük, en yüksek KDV oranlı satırının matrahına veya
+        /// KDV'sine aktarır; böylece belgenin farkı sıfırlanır ve muhasebe fişi deponun tutarını tutar.
         /// </summary>
         private void FarkAktar(bool KdvyeAktar)
         {
@@ -350,7 +370,7 @@ namespace EczaneTransfer
             if (Belge == null || DecimalDeger(Belge["depo_fark"]) == 0)
                 return;
 
-            DataRow[] Satirlar = SatirD.Select("Belgeno = " + Diger.TirnakEkle(Belge["Belgeno"].ToString().Replace("'", "''")) + " AND miktar > 0 AND kdvoran IN (1, 8, 10, 18, 20)", "kdvoran DESC");
+            DataRow[] Satirlar = SatirD.Select("Belgeno = " + Diger.TirnakEkle(Belge["Belgeno"].ToString().Replace("'", "''")) + " AND toplam > 0 AND kdvoran IN (1, 8, 10, 18, 20)", "kdvoran DESC");
             if (Satirlar.Length == 0)
                 return;
 

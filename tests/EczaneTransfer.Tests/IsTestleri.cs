@@ -99,26 +99,38 @@ namespace EczaneTransfer.Tests
         public void XmlVeExcelDosyasindanFaturalarYuklenir()
         {
             string Klas = Klasor("dosya");
-            string Xml = Path.Combine(Klas, "faturalar.xml");
-            File.WriteAllText(Xml, "<faturalar><fatura><faturano>X1</faturano><tarih>2024-03-04</tarih><ilaclar><ilac><isim>A</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>10</eczacifiyati><kdv>10</kdv></ilac>"
-                + "<ilac><isim>B</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>0</eczacifiyati><kdv>10</kdv></ilac></ilaclar></fatura>"
+            string Xml = Path.Combine(Klas, "faturalar.xml"), Bozuk = Path.Combine(Klas, "bozuk.xml");
+            File.WriteAllText(Xml, "<faturalar><fatura><faturano>X1</faturano><tarih>2024-03-04</tarih><ilaclar><ilac><isim>A</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>10</eczacifiyati><kdv>10</kdv></ilac></ilaclar></fatura>"
                 + "<fatura><faturatipi>IADE</faturatipi><faturano>X2</faturano><tarih>2024-03-04</tarih><ilaclar><ilac><isim>A</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>10</eczacifiyati><kdv>10</kdv></ilac>"
                 + "<ilac><isim>B</isim><miktar>1</miktar><mf>0</mf><eczacifiyati>0</eczacifiyati><kdv>10</kdv></ilac></ilaclar></fatura></faturalar>");
+            File.WriteAllText(Bozuk, "<faturalar><fatura>bozuk");
             string Xls = Path.Combine(Ortam.Kok, "tests", "Veri", "iskoop.xls");
 
             frmMain Ana = ProgramTestleriErisim.Ac(Depolar.IsKoop);
-            Diyalog.FormIsleyici = f => { if (f.GetType().Name.Contains("Dialog")) DosyaSecDiyalogu(f, Diyalog.Mesajlar.Count >= 0 && Alan<CheckBox>(Ana, "cb_xml").Checked ? Xml : Xls); };
+            string Secilen = Bozuk;
+            Diyalog.FormIsleyici = f => { if (f.GetType().Name.Contains("Dialog")) DosyaSecDiyalogu(f, Secilen); };
 
+            // A file that can't be read is reported and the window stays usable.
             Alan<CheckBox>(Ana, "cb_xml").Checked = true;
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            Assert.Contains(Diyalog.Mesajlar, m => m.StartsWith("HATA: btnDepodanCek_Click()"));
+            Secilen = Xml;
             Alan<Button>(Ana, "btnDepodanCek").PerformClick();
             DataTable D = Alan<DataTable>(Ana, "D");
             Assert.Equal(new[] { "X1" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]));
+            Assert.Single(Alan<DataTable>(Ana, "SatirD").Rows);
 
             Alan<CheckBox>(Ana, "cb_excelyukle").Checked = true;
             Assert.False(Alan<CheckBox>(Ana, "cb_xml").Checked);
+            Secilen = Bozuk;
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            Assert.Contains(Diyalog.Mesajlar, m => m.StartsWith("HATA: ExceldenFaturalariOku()"));
+            Secilen = Xls;
             Alan<Button>(Ana, "btnDepodanCek").PerformClick();
             D = Alan<DataTable>(Ana, "D");
+            // K1 has one line, K3 is a return (IADE); vadeseltoplam is each invoice's depot total.
             Assert.Equal(new[] { "K1", "K2" }, D.Rows.Cast<DataRow>().Select(r => (string)r["Belgeno"]).OrderBy(b => b));
+            Assert.Equal(new[] { 0m, 0m }, D.Rows.Cast<DataRow>().Select(r => (decimal)r["depo_fark"]));
             // Label 100, margin 25, discount 10: 67.50 with VAT, 62.50 net at 8%.
             Assert.Equal(62.5m, decimal.Round((decimal)D.Select("Belgeno = 'K1'")[0]["toplammatrah08"], 4));
             ProgramTestleriErisim.Kapat(Ana);

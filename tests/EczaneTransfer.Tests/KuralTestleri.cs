@@ -98,14 +98,15 @@ namespace EczaneTransfer.Tests
         {
             frmMain Ana = ProgramTestleriErisim.Ac(Depolar.TalleLin);
             frmMain.DepoBilgileri.DepoObjeTipi = XMLObjeTipi.String;
-            string Satirlar = "<ilaclar>" + Ilac("A", 10, 10).Replace("<miktar>1</miktar>", "<miktar>2</miktar>") + Ilac("B", 10, 8) + "</ilaclar>";
+            string Satirlar = "<ilaclar>" + Ilac("A", 10, 10).Replace("<miktar>1</miktar>", "<miktar>2</miktar>") + Ilac("B", 10, 8) + Ilac("C", 0, 20) + "</ilaclar>";
             Cagir(Ana, "XMLParseEt", "<faturalar>" + Fatura("F1", "2024-03-04", "<vadeseldagilim><vadeseltarih>2024-04-01</vadeseltarih><vadeseltoplam>34</vadeseltoplam></vadeseldagilim>" + Satirlar) + Fatura("F2", "2024-03-04", Satirlar) + "</faturalar>", Depolar.TalleLin, null);
             DataTable D = Alan<DataTable>(Ana, "D");
             Alan<System.Windows.Forms.TextBox>(Ana, "txt_ara").Text = "F2";
             Assert.Equal(new[] { "F2" }, D.DefaultView.Cast<DataRowView>().Select(r => (string)r["Belgeno"]));
             Alan<System.Windows.Forms.TextBox>(Ana, "txt_ara").Text = "F1";
 
-            // 34 from the depot against 32.80 computed: the 1.20 goes to the 10% line, spread over its two units.
+            // 34 from the depot against 32.80 computed: the 1.20 goes to the 10% line, spread over its two units,
+            // not to the 20% line, which has no net amount.
             System.Windows.Forms.DataGridView Grid = Alan<System.Windows.Forms.DataGridView>(Ana, "grid_belgeler");
             Grid.CurrentCell = Grid.Rows[0].Cells[1];
             Alan<System.Windows.Forms.ToolStripMenuItem>(Ana, "toolStripMenuItem1").PerformClick();

@@ -64,7 +64,9 @@ namespace EczaneTransfer
             if (Diger.BosveyaNull(DepoBilgileri.EczaneKayitID))
                 return;
 
-            DataTable dtEczane = new AccessDb(AccessDb.eczDosyaAdi_Firma).accDataSourceDondur_DataReader("SELECT * FROM EczaneBilgileri WHERE EczaneBilgileri_Kod = ?", new OleDbParameter("kod", Convert.ToInt32(DepoBilgileri.EczaneKayitID)));
+            DataTable dtEczane, dtDepo;
+            using (AccessDb Db = new AccessDb(AccessDb.eczDosyaAdi_Firma))
+                dtEczane = Db.accDataSourceDondur_DataReader("SELECT * FROM EczaneBilgileri WHERE EczaneBilgileri_Kod = ?", new OleDbParameter("kod", Convert.ToInt32(DepoBilgileri.EczaneKayitID)));
             if (dtEczane == null || dtEczane.Rows.Count == 0)
                 return;
 
@@ -89,7 +91,8 @@ namespace EczaneTransfer
             DepoBilgileri.DepoHesapmatrah20 = E["hesap_matrah20"].ToString();
             DepoBilgileri.DepoHesapkdv20 = E["hesap_kdv20"].ToString();
 
-            DataTable dtDepo = new AccessDb(AccessDb.eczDosyaAdi_Genel).accDataSourceDondur_DataReader("SELECT * FROM Depolar WHERE Depolar_Kod = ?", new OleDbParameter("kod", (int)DepoBilgileri.Depo));
+            using (AccessDb Db = new AccessDb(AccessDb.eczDosyaAdi_Genel))
+                dtDepo = Db.accDataSourceDondur_DataReader("SELECT * FROM Depolar WHERE Depolar_Kod = ?", new OleDbParameter("kod", (int)DepoBilgileri.Depo));
             if (dtDepo != null && dtDepo.Rows.Count > 0)
             {
                 DataRow Dp = dtDepo.Rows[0];

@@ -44,7 +44,9 @@ namespace EczaneTransfer
             };
 
 
-            SureArttirimi += EklenecekSure;
+            // Each retry waits one first-call timeout longer than the one before.
+            if (HataSayac == 0)
+                SureArttirimi = EklenecekSure;
             EndpointAddress EndPoint = new EndpointAddress(DepoWebServisVer(Depo));
             XmlElement sonuc = null;
             try
@@ -329,7 +331,7 @@ namespace EczaneTransfer
                         //--------------GEK-----
                         WebServisHelper WebServ = new WebServisHelper(DepoBilgileri.Depo, "http://www.geksepeti.com/efaturaws/services/EFaturaWs?wsdl");
                         NetworkCredential IstekKriter = new NetworkCredential(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre);
-                        string soapString = string.Format(@"<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:xsd='http://www.w3.org/2001/XMLSchema'><getFaturaList xmlns='http://efaturaws.teknok'><uyeKodu>{0}</uyeKodu><password>{1}</password><baslangicTarihi>{2:yyyy-MM-dd}</baslangicTarihi><bitisTarihi>{3:yyyy-MM-dd}</bitisTarihi></getFaturaList></s:Body></s:Envelope>", DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.BaslangicTarih, DepoBilgileri.BitisTarih);
+                        string soapString = string.Format(@"<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:xsd='http://www.w3.org/2001/XMLSchema'><getFaturaList xmlns='http://efaturaws.teknok'><uyeKodu>{0}</uyeKodu><password>{1}</password><baslangicTarihi>{2:yyyy-MM-dd}</baslangicTarihi><bitisTarihi>{3:yyyy-MM-dd}</bitisTarihi></getFaturaList></s:Body></s:Envelope>", System.Security.SecurityElement.Escape(DepoBilgileri.DepoKullaniciAdi), System.Security.SecurityElement.Escape(DepoBilgileri.DepoKullaniciSifre), DepoBilgileri.BaslangicTarih, DepoBilgileri.BitisTarih);
                         var AlinanXml = WebServ.FaturalariGetir(IstekKriter, DepoBilgileri.BaslangicTarih, DepoBilgileri.BitisTarih, soapString);
                         XmlDocument xdoaak = new XmlDocument();
                         xdoaak.LoadXml(AlinanXml);

@@ -22,6 +22,8 @@ namespace EczaneTransfer.Class
         {
             if (!disposed)
             {
+                if (disposing)
+                    AccessConnection.Dispose();
             }
             disposed = true; //Nesneyi yokey
         }
@@ -87,8 +89,8 @@ namespace EczaneTransfer.Class
                     komut.CommandText = Sorgu;
                     komut.Parameters.AddRange(Parametreler);
                     OleDbDataAdapter da = new OleDbDataAdapter(komut);
-                    // Fill leaves an already open connection open, so unlike accDataSourceDondur
-                    // this can be called repeatedly on one instance.
+                    // Fill leaves an already open connection open, so this can be called repeatedly
+                    // on one instance.
                     da.Fill(dt);
                     Diger.Logla(String.Format("Tamam: accDataSourceDondur_DataReader({0}) ", Sorgu), false);
                     return dt;
@@ -97,7 +99,7 @@ namespace EczaneTransfer.Class
             }
             catch (Exception ex)
             {
-                Diger.Logla(String.Format("Hata: accDataSourceDondur_DataReader({0}) -> \n{1}", ex.Message, Sorgu), true);
+                Diger.Logla(String.Format("Hata: accDataSourceDondur_DataReader({0}) -> \n{1}", Sorgu, ex.Message), true);
                 // Callers see null on a failed query but an empty table when the connection never
                 // opened.
                 return null;
@@ -121,10 +123,9 @@ namespace EczaneTransfer.Class
                 {
                     OleDbCommand komut = AccessConnection.CreateCommand();
                     komut.CommandText = Sorgu;
-                    // CloseConnection shuts this instance's connection once the reader closes, and
-                    // Load closes it after the last result set, so later calls on the same object
-                    // find it closed and get an empty table.
-                    OleDbDataReader OleDr = komut.ExecuteReader(CommandBehavior.CloseConnection);
+                    // Load closes the reader after the last result set; the connection stays open for
+                    // later calls on the same object.
+                    OleDbDataReader OleDr = komut.ExecuteReader(CommandBehavior.Default);
                     Diger.Logla(String.Format("Tamam: accKomutGonder({0}) ", Sorgu), false);
 
                     dt.Load(OleDr);
@@ -134,7 +135,7 @@ namespace EczaneTransfer.Class
             }
             catch (Exception ex)
             {
-                Diger.Logla(String.Format("Hata: accDataSourceDondur({0}) -> \n{1}", ex.Message, Sorgu), true);
+                Diger.Logla(String.Format("Hata: accDataSourceDondur({0}) -> \n{1}", Sorgu, ex.Message), true);
                 return null;
             }
 
@@ -162,16 +163,17 @@ namespace EczaneTransfer.Class
                     // in a row add 50 seconds and freeze a form if run on the UI thread.
                     Thread.Sleep(500);
                     Diger.Logla(String.Format("Tamam: accKomutGonder({0}) ", Sorgu), false);
+                    return true;
                 }
             }
             catch (Exception ex)
             {
-                Diger.Logla(String.Format("Hata: accKomutGonder({0}) -> \n{1}", ex.Message, Sorgu), false);
+                Diger.Logla(String.Format("Hata: accKomutGonder({0}) -> \n{1}", Sorgu, ex.Message), false);
                 return false;
             }
 
-            // True is also returned when the connection is not open and nothing was executed.
-            return true;
+            // The connection is not open, so nothing was executed.
+            return false;
         }
         /// <summary>
         /// Access Baglan varmi kontrol eder
@@ -199,10 +201,10 @@ namespace EczaneTransfer.Class
         public void accComboboxDoldur(ComboBox Item, string TabloAdi, string where = "")
         {
             // Always reads the general file, not the file this instance was opened on.
-            AccessDb acd = new AccessDb(eczDosyaAdi_Genel);
-            // The where text is appended as is, so it must carry its own WHERE keyword, e.g.
-            // "WHERE Il_Kod > 5".
-            Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
+            using (AccessDb acd = new AccessDb(eczDosyaAdi_Genel))
+                // The where text is appended as is, so it must carry its own WHERE keyword, e.g.
+                // "WHERE Il_Kod > 5".
+                Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
             // The table must have columns named after it, e.g. table Il needs Il_Aciklama and
             // Il_Kod.
             Item.DisplayMember = TabloAdi + "_Aciklama";
@@ -224,8 +226,8 @@ namespace EczaneTransfer.Class
         /// <param name="ValueMember"></param>
         public void accComboboxDoldur(ComboBox Item, string Sorgu, string DisplayMember, string ValueMember)
         {
-            AccessDb acd = new AccessDb(eczDosyaAdi_Genel);
-            Item.DataSource = acd.accDataSourceDondur_DataReader(Sorgu);
+            using (AccessDb acd = new AccessDb(eczDosyaAdi_Genel))
+                Item.DataSource = acd.accDataSourceDondur_DataReader(Sorgu);
             Item.DisplayMember = DisplayMember;
             Item.ValueMember = ValueMember;
             Item.SelectedIndex = -1;
@@ -241,8 +243,8 @@ namespace EczaneTransfer.Class
         /// <param name="where"></param>
         public void accComboboxDoldur(DataGridViewComboBoxColumn Item, string TabloAdi, string where = "")
         {
-            AccessDb acd = new AccessDb(eczDosyaAdi_Genel);
-            Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
+            using (AccessDb acd = new AccessDb(eczDosyaAdi_Genel))
+                Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
             Item.DisplayMember = TabloAdi + "_Aciklama";
             Item.ValueMember = TabloAdi + "_Kod";
 
@@ -258,8 +260,8 @@ namespace EczaneTransfer.Class
         /// <param name="DosyaAdi"></param>
         public void accGridViewDoldur(DataGridView Item, string TabloAdi, string where = "", string DosyaAdi = "")
         {
-            AccessDb acd = new AccessDb(DosyaAdi);
-            Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
+            using (AccessDb acd = new AccessDb(DosyaAdi))
+                Item.DataSource = acd.accDataSourceDondur_DataReader(String.Format("SELECT * FROM {0} {1}", TabloAdi, where));
 
         }
 

@@ -75,9 +75,9 @@ namespace EczaneTransfer.Formlar
             {
                 frmEczaneTanim frmEczaneTanim = new frmEczaneTanim(KayitYontemleri.Yeni, 0);
                 frmEczaneTanim.ShowDialog();
-                // The grid is refilled after the dialog closes, so the change shows. It goes back
-                // to the company filter even if all pharmacies were shown.
-                Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu), AccessDb.eczDosyaAdi_Firma);
+                // The grid is refilled after the dialog closes, so the change shows in the list
+                // that was shown.
+                Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", Sec ? "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu) : "", AccessDb.eczDosyaAdi_Firma);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace EczaneTransfer.Formlar
                 frmMain.DepoBilgileri.EczaneKayitID = grid_eczanelistesi.CurrentRow.Cells["EczaneBilgileri_Kod"].Value.ToString();
                 frmEczaneTanim frmEczaneTanim = new frmEczaneTanim(KayitYontemleri.Duzelt, Convert.ToInt32(frmMain.DepoBilgileri.EczaneKayitID));
                 frmEczaneTanim.ShowDialog();
-                Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu), AccessDb.eczDosyaAdi_Firma);
+                Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", Sec ? "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu) : "", AccessDb.eczDosyaAdi_Firma);
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace EczaneTransfer.Formlar
                     // The key passes through Convert.ToInt32, so only a number goes into the SQL
                     // text.
                     Db.accKomutGonder("DELETE FROM EczaneBilgileri where EczaneBilgileri_Kod = " + Convert.ToInt32(frmMain.DepoBilgileri.EczaneKayitID));
-                    Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu), AccessDb.eczDosyaAdi_Firma);
+                    Db.accGridViewDoldur(grid_eczanelistesi, "EczaneBilgileri", Sec ? "where RalvaroFirmaKodu=" + Diger.TirnakEkle(frmMain.ProgramParametreleri.FirmaKodu) : "", AccessDb.eczDosyaAdi_Firma);
                 }
             }
             catch (Exception ex)
@@ -190,8 +190,8 @@ namespace EczaneTransfer.Formlar
         {
             DialogResult Cevap;
 
-            // Only this no-row case can cancel closing. With all pharmacies shown, the warning
-            // below does not keep the form open.
+            // With no row, closing is cancelled unless the answer ends the program. With all
+            // pharmacies shown, the warning below cancels it too.
             if (grid_eczanelistesi.CurrentRow == null)
             {             
                 Cevap = Diger.MesajGoster("Eczane seçimi yapmadınız!\n Programdan Çıkmak istiyor musunuz?!", "Seçim", MessageBoxButtons.YesNo, MessageBoxIcon.Information);             
@@ -212,7 +212,10 @@ namespace EczaneTransfer.Formlar
                     frmMain.DepoBilgileri.EczaneKayitID = grid_eczanelistesi.CurrentRow.Cells["EczaneBilgileri_Kod"].Value.ToString();
                 }
                 else //Aksi takdirde uyarı verilir.
+                {
                     Diger.MesajGoster("Tüm Eczane listesinde Seçim yapılamaz, Firma Eczanelerini seçiniz", "UYARI", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    e.Cancel = true;
+                }
         }
 
         private void EczaneListesi_FormClosed(object sender, FormClosedEventArgs e)

@@ -83,9 +83,9 @@ namespace EczaneTransfer.Formlar
                                 }
                                 else
                                 {
-                                    if (htmlWindow.Document.Window.Frames.Count > 0)
+                                    if (frameHtmlWindow.Document.Window.Frames.Count > 0)
                                     {
-                                        foreach (HtmlWindow frame2HtmlWindow in htmlWindow.Document.Window.Frames)
+                                        foreach (HtmlWindow frame2HtmlWindow in frameHtmlWindow.Document.Window.Frames)
                                         {
                                             if (frame2HtmlWindow.Document.GetElementById(AlanAdi) != null)
                                             {
@@ -105,7 +105,7 @@ namespace EczaneTransfer.Formlar
                                                         {
                                                             if (frame3HtmlWindow.Document.Window.Frames.Count > 0)
                                                             {
-                                                                foreach (HtmlWindow frame4HtmlWindow in frame2HtmlWindow.Document.Window.Frames)
+                                                                foreach (HtmlWindow frame4HtmlWindow in frame3HtmlWindow.Document.Window.Frames)
                                                                 {
                                                                     if (frame4HtmlWindow.Document.GetElementById(AlanAdi) != null)
                                                                     {
@@ -166,12 +166,13 @@ namespace EczaneTransfer.Formlar
                kontrol == WebBrowserReadyState.Loading ||
                kontrol == WebBrowserReadyState.Interactive));
             eslemebaslangic = 0;
+            DateTime SonBekleme = DateTime.Now.AddMinutes(1);
             do
             {
                 kontrol = web.ReadyState;
                 Application.DoEvents();
                 eslemebaslangic++;
-            } while (!(kontrol == WebBrowserReadyState.Complete) || web.IsBusy == true);
+            } while ((!(kontrol == WebBrowserReadyState.Complete) || web.IsBusy == true) && DateTime.Now < SonBekleme);
             return true;
         }
 
@@ -237,7 +238,10 @@ namespace EczaneTransfer.Formlar
 
         void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            MessageBox.Show("File downloaded");
+            if (e.Error != null || e.Cancelled)
+                Diger.Logla("HATA: client_DownloadFileCompleted() -> " + (e.Error != null ? e.Error.Message : "İndirme iptal edildi."), true);
+            else
+                MessageBox.Show("File downloaded");
         }
 
         private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
@@ -351,7 +355,7 @@ namespace EczaneTransfer.Formlar
 
                             if (AlanBul("DATBI", web.Document) != null) { AlanBul("DATBI", web.Document).SetAttribute("value", frmMain.DepoBilgileri.DepoBitisTarihi); }
 
-                            if (AlanBul("EXCEL-img", web.Document) != null && !AlanBul("EXCEL-img", web.Document).GetAttribute("class").Contains("Chk")) { AlanBul("EXCEL-img", web.Document).InvokeMember("click"); }
+                            if (AlanBul("EXCEL-img", web.Document) != null && !AlanBul("EXCEL-img", web.Document).GetAttribute("className").Contains("Chk")) { AlanBul("EXCEL-img", web.Document).InvokeMember("click"); }
 
                             if (AlanBul("htmlb_button_1", web.Document) != null) { AlanBul("htmlb_button_1", web.Document).InnerText = "Orkaya İndir"; AlanBul("htmlb_button_1", web.Document).InvokeMember("click"); }
                             if (AlanBul("htmlb_button_2", web.Document) != null) { AlanBul("htmlb_button_2", web.Document).InnerText = "Kullanılmaz"; AlanBul("htmlb_button_2", web.Document).Style = "display:none"; }

@@ -45,6 +45,11 @@ namespace System.Data.OleDb
         {
             return new OleDbCommand(this);
         }
+
+        public void Dispose()
+        {
+            Baglanti.Dispose();
+        }
     }
 
     public class OleDbCommand

@@ -218,6 +218,13 @@ namespace EczaneTransfer.Tests
             Assert.Equal(11, Alan<int>(Ana, "HataSayac"));
             Assert.Contains(Diyalog.Mesajlar, m => m.Contains("fatura bulunamadı"));
             ProgramTestleriErisim.Kapat(Ana);
+
+            // A depot that returns an XML object retries with a timeout one first-call step longer each time.
+            Ana = ProgramTestleri.AcDepo(Depolar.TalleLin, "", "cinar1", "yanlis");
+            Alan<Button>(Ana, "btnDepodanCek").PerformClick();
+            Assert.Equal(11, Alan<int>(Ana, "HataSayac"));
+            Assert.Equal(10, Alan<int>(Ana, "SureArttirimi"));
+            ProgramTestleriErisim.Kapat(Ana);
         }
 
         [Fact]

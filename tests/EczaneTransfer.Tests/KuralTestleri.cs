@@ -136,19 +136,24 @@ namespace EczaneTransfer.Tests
         }
 
         [Fact]
-        public void AccessDbHatalariBosVeyaNullDoner()
+        public void AccessDbBaglantiyiTutarHatalariBosVeyaNullDoner()
         {
             Diyalog.Baslat();
             AccessDb Acik = new AccessDb(AccessDb.eczDosyaAdi_Genel);
             Assert.Null(Acik.accDataSourceDondur_DataReader("SELECT * FROM OlmayanTablo"));
             Assert.False(Acik.accKomutGonder("DELETE FROM OlmayanTablo"));
+            // One query leaves the connection open for the next; Dispose closes it.
+            Assert.NotEmpty(Acik.accDataSourceDondur("SELECT * FROM Depolar").Rows);
+            Assert.NotEmpty(Acik.accDataSourceDondur_DataReader("SELECT * FROM Depolar").Rows);
+            Acik.Dispose();
+            Assert.False(Acik.accBaglantiKontrol());
 
             AccessDb Kapali = new AccessDb(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "olmayan-klasor-" + Guid.NewGuid().ToString("N"), "x.Mdb"));
             Assert.Contains(Diyalog.Mesajlar, m => m.StartsWith("Hata: accBaglan()"));
             DataTable Sonuc = Kapali.accDataSourceDondur_DataReader("SELECT * FROM Depolar");
             Assert.NotNull(Sonuc);
             Assert.Empty(Sonuc.Rows);
-            Assert.True(Kapali.accKomutGonder("DELETE FROM Depolar"));
+            Assert.False(Kapali.accKomutGonder("DELETE FROM Depolar"));
         }
     }
 }

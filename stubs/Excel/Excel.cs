@@ -1,6 +1,6 @@
 // STAND-IN, not Microsoft's Office interop: Microsoft.Office.Interop.Excel is not served by any
 // registry here and there is no Excel. This assembly carries only the members MeldeRix's Excel
-// import calls (frmMain.4.cs, ExceldenFaturalariOku) and hands the reading of the workbook to
+// import calls (frmMain.Olaylar.cs, ExceldenFaturalariOku) and hands the reading of the workbook to
 // ExcelDataReader. Value2 gives the used range as a 1-based object[,], numbers and dates as double.
 using System;
 using System.Collections.Generic;

@@ -24,10 +24,10 @@ namespace EczaneTransfer
             var Binding = new BasicHttpBinding()
             {
                 Name = "FaturaTransferSoap",
-                CloseTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure)),
-                OpenTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure)),
-                ReceiveTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure)),
-                SendTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure)),
+                CloseTimeout = TimeSpan.FromSeconds(EklenecekSure),
+                OpenTimeout = TimeSpan.FromSeconds(EklenecekSure),
+                ReceiveTimeout = TimeSpan.FromSeconds(EklenecekSure),
+                SendTimeout = TimeSpan.FromSeconds(EklenecekSure),
 
                 MaxReceivedMessageSize = 52400288,
                 MaxBufferSize = 52400288,
@@ -137,14 +137,14 @@ namespace EczaneTransfer
 
                     case Depolar.AllianceDeposu:
 
-                        AllianceDepoParametersService.EInvoiceServiceSoapClient Allince_servis = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
-                        sonuc = Allince_servis.getInvoices(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient Alliance_servis = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        sonuc = Alliance_servis.getInvoices(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
 
                         break;
 
                     case Depolar.AllianceITS:
-                        AllianceDepoParametersService.EInvoiceServiceSoapClient Allince_servis_ITS = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
-                        sonuc = Allince_servis_ITS.getInvoicesITS(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient Alliance_servis_ITS = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        sonuc = Alliance_servis_ITS.getInvoicesITS(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu.PadLeft(2, '0'), Convert.ToDateTime(DepoBilgileri.DepoBaslangicTarihi).ToString("dd.MM.yyyy"), Convert.ToDateTime(DepoBilgileri.DepoBitisTarihi).ToString("dd.MM.yyyy"));
                         break;
 
                     case Depolar.RenrovoEczaDeposu_Batman:
@@ -161,17 +161,17 @@ namespace EczaneTransfer
 
                     case Depolar.SancakEczaDeposu:
 
-                        SancakEczaDeposuTransfer.einvoiceserviceSoapClient sencakCeZa_servis = new SancakEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
-                        sonuc = sencakCeZa_servis.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
+                        SancakEczaDeposuTransfer.einvoiceserviceSoapClient SancakEcza_servis = new SancakEczaDeposuTransfer.einvoiceserviceSoapClient(Binding, EndPoint);
+                        sonuc = SancakEcza_servis.getInvoices(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoTarih, DepoBilgileri.DepoTarih);
                         var xml_s = sonuc.InnerXml;
                         break;
                 }
 
 
             }
-            catch (Exception aaa)
+            catch (Exception ex)
             {
-                Diger.Logla("Hata: WebServistenFaturalariCek_xmlElement() -> " + aaa.Message, false);
+                Diger.Logla("Hata: WebServistenFaturalariCek_xmlElement() -> " + ex.Message, false);
                 HataSayac++;
                 if (HataSayac <= 10)
                 {
@@ -302,14 +302,14 @@ namespace EczaneTransfer
         {
             var Binding = new BasicHttpBinding();
             Binding.Name = "FaturaTransferSoap";
-            Binding.CloseTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure));
-            Binding.OpenTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure));
-            Binding.ReceiveTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure));
-            Binding.SendTimeout = TimeSpan.Parse("00:00:00").Add(TimeSpan.FromSeconds(EklenecekSure));
+            Binding.CloseTimeout = TimeSpan.FromSeconds(EklenecekSure);
+            Binding.OpenTimeout = TimeSpan.FromSeconds(EklenecekSure);
+            Binding.ReceiveTimeout = TimeSpan.FromSeconds(EklenecekSure);
+            Binding.SendTimeout = TimeSpan.FromSeconds(EklenecekSure);
             Binding.MaxReceivedMessageSize = System.Int32.MaxValue;
             Binding.MaxBufferSize = System.Int32.MaxValue;
             Binding.MaxBufferPoolSize = System.Int32.MaxValue;
-            Binding.ReaderQuotas.MaxStringContentLength = System.Int32.MaxValue; ;
+            Binding.ReaderQuotas.MaxStringContentLength = System.Int32.MaxValue;
             Binding.ReaderQuotas.MaxArrayLength = 16777216;
 
 
@@ -333,18 +333,18 @@ namespace EczaneTransfer
                         NetworkCredential IstekKriter = new NetworkCredential(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre);
                         string soapString = string.Format(@"<s:Envelope xmlns:s='http://schemas.xmlsoap.org/soap/envelope/'><s:Body xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xmlns:xsd='http://www.w3.org/2001/XMLSchema'><getFaturaList xmlns='http://efaturaws.teknok'><uyeKodu>{0}</uyeKodu><password>{1}</password><baslangicTarihi>{2:yyyy-MM-dd}</baslangicTarihi><bitisTarihi>{3:yyyy-MM-dd}</bitisTarihi></getFaturaList></s:Body></s:Envelope>", System.Security.SecurityElement.Escape(DepoBilgileri.DepoKullaniciAdi), System.Security.SecurityElement.Escape(DepoBilgileri.DepoKullaniciSifre), DepoBilgileri.BaslangicTarih, DepoBilgileri.BitisTarih);
                         var AlinanXml = WebServ.FaturalariGetir(IstekKriter, DepoBilgileri.BaslangicTarih, DepoBilgileri.BitisTarih, soapString);
-                        XmlDocument xdoaak = new XmlDocument();
-                        xdoaak.LoadXml(AlinanXml);
-                        XmlNamespaceManager nsmgr = new XmlNamespaceManager(xdoaak.NameTable);
+                        XmlDocument CevapXml = new XmlDocument();
+                        CevapXml.LoadXml(AlinanXml);
+                        XmlNamespaceManager nsmgr = new XmlNamespaceManager(CevapXml.NameTable);
                         nsmgr.AddNamespace("soapenv", "http://schemas.xmlsoap.org/soap/envelope/");
-                        var Faturlar = xdoaak.SelectNodes("//soapenv:Body/descendant::*[name()='faturaId']", nsmgr);
-                        List<GEKTransferServisi.FaturaId> FatrIDLists = new List<GEKTransferServisi.FaturaId>();
-                        foreach (XmlNode item in Faturlar)
+                        var Faturalar = CevapXml.SelectNodes("//soapenv:Body/descendant::*[name()='faturaId']", nsmgr);
+                        List<GEKTransferServisi.FaturaId> FaturaIdListesi = new List<GEKTransferServisi.FaturaId>();
+                        foreach (XmlNode item in Faturalar)
                         {
-                            FatrIDLists.Add(new GEKTransferServisi.FaturaId() { faturaNo = item["faturaNo"].InnerText, kategoriKodu = item["kategoriKodu"].InnerText, subeKodu = item["subeKodu"].InnerText });
+                            FaturaIdListesi.Add(new GEKTransferServisi.FaturaId() { faturaNo = item["faturaNo"].InnerText, kategoriKodu = item["kategoriKodu"].InnerText, subeKodu = item["subeKodu"].InnerText });
                         }
                         GEKTransferServisi.EFaturaWsClient service = new GEKTransferServisi.EFaturaWsClient(Binding, EndPoint);
-                        sonuc = service.getEFaturaXmlsWithIds(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, FatrIDLists.ToArray()).xmlString;
+                        sonuc = service.getEFaturaXmlsWithIds(DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, FaturaIdListesi.ToArray()).xmlString;
                         break;
 
                     case Depolar.EskoItriyat:
@@ -354,8 +354,8 @@ namespace EczaneTransfer
 
                     case Depolar.Edak:
                         //--------------Edak-----------------
-                        GEKTransferServisi.EFaturaWsClient EdakEzdeposuservice = new GEKTransferServisi.EFaturaWsClient(Binding, EndPoint);
-                        sonuc = EdakEzdeposuservice.getFaturaList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi).faturaListesi.ToString();
+                        GEKTransferServisi.EFaturaWsClient EdakEczaDeposuservice = new GEKTransferServisi.EFaturaWsClient(Binding, EndPoint);
+                        sonuc = EdakEczaDeposuservice.getFaturaList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi).faturaListesi.ToString();
                         //--------------Edak-----------------
                         break;
 
@@ -366,9 +366,9 @@ namespace EczaneTransfer
                         break;
 
                     case Depolar.AllianceDeposu:
-                        AllianceDepoParametersService.EInvoiceServiceSoapClient AllinceService = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
-                        var AllinceResult = AllinceService.getInvoicesList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
-                        sonuc = AllinceResult.InnerXml;
+                        AllianceDepoParametersService.EInvoiceServiceSoapClient AllianceService = new AllianceDepoParametersService.EInvoiceServiceSoapClient(Binding, EndPoint);
+                        var AllianceResult = AllianceService.getInvoicesList(DepoBilgileri.DepoKullaniciKodu, DepoBilgileri.DepoKullaniciAdi, DepoBilgileri.DepoKullaniciSifre, DepoBilgileri.DepoSubeKodu, DepoBilgileri.DepoBaslangicTarihi, DepoBilgileri.DepoBitisTarihi);
+                        sonuc = AllianceResult.InnerXml;
                         break;
 
                     case Depolar.DoganlarEczaDeposu:
@@ -409,9 +409,9 @@ namespace EczaneTransfer
                 Class.Diger.DosyayaYaz(frmMain.ProgramParametreleri.ExeYolu + "\\XML.log", sonuc);
                 return sonuc;
             }
-            catch (Exception aaa)
+            catch (Exception ex)
             {
-                Diger.Logla("Hata: WebServis() -> " + aaa.Message, false);
+                Diger.Logla("Hata: WebServis() -> " + ex.Message, false);
                 HataSayac++;
                 if (HataSayac <= 10)
                 {

@@ -112,7 +112,7 @@ namespace EczaneTransfer
             this.panel_ic_ust = new System.Windows.Forms.Panel();
             this.grid_belgeler = new System.Windows.Forms.DataGridView();
             this.menu_kdvfark = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hesaplananFarkıKDVAktarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tab_muhfis = new System.Windows.Forms.TabPage();
             this.grid_muhfis = new System.Windows.Forms.DataGridView();
@@ -140,7 +140,7 @@ namespace EczaneTransfer
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.cb_farklar = new System.Windows.Forms.CheckBox();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lbl_ara = new System.Windows.Forms.Label();
             this.txt_ara = new System.Windows.Forms.TextBox();
             this.lbl_ust = new System.Windows.Forms.Label();
             this.Belgeno = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -999,22 +999,22 @@ namespace EczaneTransfer
             // menu_kdvfark
             // 
             this.menu_kdvfark.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem,
             this.hesaplananFarkıKDVAktarToolStripMenuItem});
             this.menu_kdvfark.Name = "menu_kdvfark";
             this.menu_kdvfark.Size = new System.Drawing.Size(251, 48);
             this.menu_kdvfark.Text = "KDV Farklar";
             // 
-            // toolStripMenuItem1
+            // hesaplananFarkıMatrahaAktarToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
-            this.toolStripMenuItem1.ForeColor = System.Drawing.Color.Maroon;
-            this.toolStripMenuItem1.Image = global::EczaneTransfer.Properties.Resources.edit;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Overflow = System.Windows.Forms.ToolStripItemOverflow.AsNeeded;
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(250, 22);
-            this.toolStripMenuItem1.Text = "Hesaplanan Farkı Matraha Aktar";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.ForeColor = System.Drawing.Color.Maroon;
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Image = global::EczaneTransfer.Properties.Resources.edit;
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Name = "hesaplananFarkıMatrahaAktarToolStripMenuItem";
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Overflow = System.Windows.Forms.ToolStripItemOverflow.AsNeeded;
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Size = new System.Drawing.Size(250, 22);
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Text = "Hesaplanan Farkı Matraha Aktar";
+            this.hesaplananFarkıMatrahaAktarToolStripMenuItem.Click += new System.EventHandler(this.hesaplananFarkıMatrahaAktarToolStripMenuItem_Click);
             // 
             // hesaplananFarkıKDVAktarToolStripMenuItem
             // 
@@ -1268,7 +1268,7 @@ namespace EczaneTransfer
             // panel1
             // 
             this.panel1.Controls.Add(this.cb_farklar);
-            this.panel1.Controls.Add(this.label5);
+            this.panel1.Controls.Add(this.lbl_ara);
             this.panel1.Controls.Add(this.txt_ara);
             this.panel1.Controls.Add(this.lbl_ust);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1291,17 +1291,17 @@ namespace EczaneTransfer
             this.cb_farklar.UseVisualStyleBackColor = true;
             this.cb_farklar.CheckedChanged += new System.EventHandler(this.cb_farklar_CheckedChanged);
             // 
-            // label5
+            // lbl_ara
             // 
-            this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.label5.ForeColor = System.Drawing.Color.Red;
-            this.label5.Location = new System.Drawing.Point(13, 32);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(43, 20);
-            this.label5.TabIndex = 69;
-            this.label5.Text = "ARA";
-            this.label5.Click += new System.EventHandler(this.label5_Click);
+            this.lbl_ara.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_ara.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lbl_ara.ForeColor = System.Drawing.Color.Red;
+            this.lbl_ara.Location = new System.Drawing.Point(13, 32);
+            this.lbl_ara.Name = "lbl_ara";
+            this.lbl_ara.Size = new System.Drawing.Size(43, 20);
+            this.lbl_ara.TabIndex = 69;
+            this.lbl_ara.Text = "ARA";
+            this.lbl_ara.Click += new System.EventHandler(this.lbl_ara_Click);
             // 
             // txt_ara
             // 
@@ -1703,7 +1703,7 @@ namespace EczaneTransfer
         private System.Windows.Forms.Panel panel_ic_ust;
         private System.Windows.Forms.DataGridView grid_belgeler;
         private System.Windows.Forms.ContextMenuStrip menu_kdvfark;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem hesaplananFarkıMatrahaAktarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem hesaplananFarkıKDVAktarToolStripMenuItem;
         private System.Windows.Forms.TabPage tab_muhfis;
         private System.Windows.Forms.DataGridView grid_muhfis;
@@ -1731,7 +1731,7 @@ namespace EczaneTransfer
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.CheckBox cb_farklar;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lbl_ara;
         private System.Windows.Forms.TextBox txt_ara;
         private System.Windows.Forms.Label lbl_ust;
         private System.Windows.Forms.DataGridViewTextBoxColumn Belgeno;

@@ -353,7 +353,7 @@ namespace EczaneTransfer
             BelgeleriFiltrele();
         }
 
-        private void label5_Click(object sender, EventArgs e)
+        private void lbl_ara_Click(object sender, EventArgs e)
         {
             txt_ara.Text = "";
         }
@@ -397,7 +397,7 @@ namespace EczaneTransfer
             BelgeleriFiltrele();
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void hesaplananFarkıMatrahaAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FarkAktar(false);
         }

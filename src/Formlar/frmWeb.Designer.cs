@@ -37,8 +37,8 @@ namespace EczaneTransfer.Formlar
             this.web.ScriptErrorsSuppressed = true;
             this.web.Size = new System.Drawing.Size(918, 508);
             this.web.TabIndex = 0;
-            this.web.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser1_DocumentCompleted);
-            this.web.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.webBrowser1_Navigating);
+            this.web.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.web_DocumentCompleted);
+            this.web.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.web_Navigating);
             this.web.Resize += new System.EventHandler(this.web_Resize);
             // 
             // txt_adres

@@ -223,7 +223,7 @@ namespace EczaneTransfer.Formlar
         }
 
 
-        private void webBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
+        private void web_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
             if (e.Url.Segments[e.Url.Segments.Length - 1].EndsWith(".xls"))
             {
@@ -244,7 +244,7 @@ namespace EczaneTransfer.Formlar
                 MessageBox.Show("File downloaded");
         }
 
-        private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        private void web_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             if (e.Url.AbsolutePath != (sender as WebBrowser).Url.AbsolutePath)
             {

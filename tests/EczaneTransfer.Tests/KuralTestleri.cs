@@ -109,7 +109,7 @@ namespace EczaneTransfer.Tests
             // not to the 20% line, which has no net amount.
             System.Windows.Forms.DataGridView Grid = Alan<System.Windows.Forms.DataGridView>(Ana, "grid_belgeler");
             Grid.CurrentCell = Grid.Rows[0].Cells[1];
-            Alan<System.Windows.Forms.ToolStripMenuItem>(Ana, "toolStripMenuItem1").PerformClick();
+            Alan<System.Windows.Forms.ToolStripMenuItem>(Ana, "hesaplananFarkıMatrahaAktarToolStripMenuItem").PerformClick();
             Assert.Equal(0m, D.Rows[0]["depo_fark"]);
             Assert.True((bool)Cagir(Ana, "Muhasebelestir"));
             DataRow[] Fis = Alan<DataTable>(Ana, "dtMuhasebeFisleri").Select("belgeno = 'F1'");

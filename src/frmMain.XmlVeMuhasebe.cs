@@ -523,7 +523,6 @@ namespace EczaneTransfer
                 decimal KDV = 0;
 
                 int i = 0;
-                DataTable dtSatirlar = SatirD;
                 // The numbering state is reset so each run starts again from voucher 1.
                 SonTarih = DateTime.MinValue;
                 FisNumarasi = 0;
@@ -543,14 +542,12 @@ namespace EczaneTransfer
 
 
                 MuhasebeSatiri.Belgeno = "";
-                FisNumaraTarih fnumaraTarih;
 
                 // Lines are walked in document-date order so that daily numbering sees the dates
                 // in ascending order. A new voucher starts whenever the document number changes
                 // from the previous line.
                 foreach (DataRow drbelgeler in SatirD.Select("", "belgetarihi ASC"))
                 {
-                    fnumaraTarih = new FisNumaraTarih();
 
 
                     if (!MuhasebeSatiri.Belgeno.Equals(drbelgeler["belgeno"].ToString()))
@@ -582,7 +579,7 @@ namespace EczaneTransfer
 
                         // Quotes in the document number are doubled so the filter expression stays
                         // valid.
-                        foreach (DataRow drsatirlar in dtSatirlar.Select("belgeno = '" + MuhasebeSatiri.Belgeno.Replace("'", "''") + "'", "kdvoran DESC"))
+                        foreach (DataRow drsatirlar in SatirD.Select("belgeno = '" + MuhasebeSatiri.Belgeno.Replace("'", "''") + "'", "kdvoran DESC"))
                         {
                             int kdvoran = (int)drsatirlar["kdvoran"];
                             // The net amount is rebuilt as unit price × quantity, not read from

@@ -411,7 +411,7 @@ namespace EczaneTransfer
             }
             catch (Exception ex)
             {
-                Diger.Logla("Hata: WebServis() -> " + ex.Message, false);
+                Diger.Logla("Hata: WebServistenFaturalariCek() -> " + ex.Message, false);
                 HataSayac++;
                 if (HataSayac <= 10)
                 {

@@ -25,7 +25,7 @@ namespace EczaneTransfer.Class
                 if (disposing)
                     AccessConnection.Dispose();
             }
-            disposed = true; //Nesneyi yokey
+            disposed = true; //Nesneyi yok et
         }
 
         public void Dispose()
@@ -73,7 +73,7 @@ namespace EczaneTransfer.Class
 
 
         /// <summary>
-        /// Acciten datasource dondurur
+        /// Access'ten datasource dondurur
         /// </summary>
         /// <param name="Sorgu"></param>
         /// <returns></returns>
@@ -109,7 +109,7 @@ namespace EczaneTransfer.Class
         }
 
         /// <summary>
-        /// Acciten datasource dondurur
+        /// Access'ten datasource dondurur
         /// </summary>
         /// <param name="Sorgu"></param>
         /// <returns></returns>
@@ -126,7 +126,7 @@ namespace EczaneTransfer.Class
                     // Load closes the reader after the last result set; the connection stays open for
                     // later calls on the same object.
                     OleDbDataReader OleDr = komut.ExecuteReader(CommandBehavior.Default);
-                    Diger.Logla(String.Format("Tamam: accKomutGonder({0}) ", Sorgu), false);
+                    Diger.Logla(String.Format("Tamam: accDataSourceDondur({0}) ", Sorgu), false);
 
                     dt.Load(OleDr);
                     return dt;
@@ -193,7 +193,7 @@ namespace EczaneTransfer.Class
         }
 
         /// <summary>
-        /// Acccess Datasource atar
+        /// Access Datasource atar
         /// </summary>
         /// <param name="Item"></param>
         /// <param name="TabloAdi"></param>
@@ -218,7 +218,7 @@ namespace EczaneTransfer.Class
 
 
         /// <summary>
-        /// Acccess Datasource atar
+        /// Access Datasource atar
         /// </summary>
         /// <param name="Item"></param>
         /// <param name="Sorgu"></param>

@@ -129,7 +129,7 @@ namespace EczaneTransfer.Formlar
             }
             catch (Exception exc)
             {
-                Diger.Logla("HATA : AlanBul() -> " + exc.Message, false);
+                Diger.Logla("HATA : AlanBul_TumFrames() -> " + exc.Message, false);
                 return null;
             }
 
@@ -144,7 +144,7 @@ namespace EczaneTransfer.Formlar
             }
             catch (Exception e)
             {
-                Diger.Logla("HATA : AlanBul() -> " + e.Message, false);
+                Diger.Logla("HATA : AlanBulName() -> " + e.Message, false);
                 return null;
             }
 

@@ -126,7 +126,7 @@ namespace EczaneTransfer
                         var xml8 = sonuc.InnerXml;
                         break;
 
-                    case Depolar.galenosEczaDeposu_Ankara:
+                    case Depolar.GalenosEczaDeposu_Ankara:
 
 
 
@@ -249,7 +249,7 @@ namespace EczaneTransfer
                 case Depolar.EminEczaDeposu:
                     return "http://efatura.emineczadeposu.com/EInvoiceService.asmx";
 
-                case Depolar.galenosEczaDeposu_Ankara:
+                case Depolar.GalenosEczaDeposu_Ankara:
                     return "http://fatura.galenosankara.com.tr/EInvoiceService.asmx";
 
                 case Depolar.DundarEczaDeposu:

@@ -23,7 +23,7 @@ namespace EczaneTransfer.Class
         VelicEczaDeposu_GaziAntep = 15,
         RenrovoEczaDeposu_Batman = 16,
         EminEczaDeposu = 17,
-        galenosEczaDeposu_Ankara = 18,
+        GalenosEczaDeposu_Ankara = 18,
         DundarEczaDeposu = 19,
         TelraniaEczaDeposu = 20,
         AnaKentEczaDeposu = 21,
